@@ -40,12 +40,12 @@ namespace GarlaLor
 		private System.Text.ASCIIEncoding ascii = new System.Text.ASCIIEncoding();
 
 
-		public static void Init_point(out point p)
+		public static void Init_point(ref point p)
 		{
 			p.Y = System.Convert.ToDouble("0");
 			p.X = System.Convert.ToDouble("0");
 		}
-		public static void Init_point3D(out point3D p)
+		public static void Init_point3D(ref point3D p)
 		{
 			p.Y = 0.0;
 			p.X = 0.0;
@@ -56,7 +56,7 @@ namespace GarlaLor
 		/// <summary>
 		/// mf and uj start at 1, so a new measurement has no scale change and works in radians.
 		/// </summary>
-		public static void Init_t_meas(out t_meas m)
+		public static void Init_t_meas(ref t_meas m)
 		{
 			m.Hz = System.Convert.ToDouble("0");
 			m.d = System.Convert.ToDouble("0");
@@ -68,7 +68,7 @@ namespace GarlaLor
 			m.ko = 0;
 		}
 
-		public static void Init_Vypocet(out Vypocet v)
+		public static void Init_Vypocet(ref Vypocet v)
 		{
 			v.SmerPrim = System.Convert.ToDouble("0");
 			v.DelPrim = System.Convert.ToDouble("0");
@@ -85,7 +85,7 @@ namespace GarlaLor
 			v.JedUhel = System.Convert.ToDouble("1");
 		}
 
-		public static void Init_Trojuhelnik(out Trojuhelnik t)
+		public static void Init_Trojuhelnik(ref Trojuhelnik t)
 		{
 			t.a = 0.0;
 			t.b = 0.0;
@@ -220,7 +220,7 @@ namespace GarlaLor
 		public static int OrtogonalZ(point PB, point DB, ref Vypocet V, ref point VB)
 		{
 			double sodm_primky;
-			Vypocet Sm;
+			Vypocet Sm = new Vypocet();
 			int c;
 			double SmerOB;
 			c = 0;
@@ -233,7 +233,7 @@ namespace GarlaLor
             // bearings are scaled by it, only on the normal exit.
             double ju_pom = V.JedUhel;
             V.JedUhel = 1.0;
-            Init_Vypocet(out Sm);
+            Init_Vypocet(ref Sm);
             Sm = V;
 			V.PrevPrim = 0.0;
 			V.PrevBod = 0.0;
@@ -404,8 +404,8 @@ namespace GarlaLor
 				V.JedUhel = 1.0;
 			}
 
-			Vypocet pom1,
-				vys1;
+			Vypocet pom1 = new Vypocet(),
+				vys1 = new Vypocet();
 			double Stran,
 				Ztah,
 				up1,
@@ -418,8 +418,8 @@ namespace GarlaLor
 			// return 0.
 			double ju_pom = V.JedUhel;
 			V.JedUhel = 1.0;
-            Init_Vypocet(out vys1);
-            Init_Vypocet(out pom1);
+            Init_Vypocet(ref vys1);
+            Init_Vypocet(ref pom1);
             pom1.JedUhel = V.JedUhel;
 
 			V.PrevPrim = 0.0;
@@ -598,10 +598,10 @@ namespace GarlaLor
 				cosalfa,
 				sinalfa,
 				LengthB1B2;
-			point Pomoc1;
-			Vypocet pom1,
-				vys12,
-				vys34;
+			point Pomoc1 = new point();
+			Vypocet pom1 = new Vypocet(),
+				vys12 = new Vypocet(),
+				vys34 = new Vypocet();
 			double Smer12,
 				Smer34,
 				Smer43;
@@ -611,10 +611,10 @@ namespace GarlaLor
 
 			double a, b;
 
-			GeoCalc.Init_point(out Pomoc1);
-			GeoCalc.Init_Vypocet(out vys12);
-			GeoCalc.Init_Vypocet(out vys34);
-			GeoCalc.Init_Vypocet(out pom1);
+			GeoCalc.Init_point(ref Pomoc1);
+			GeoCalc.Init_Vypocet(ref vys12);
+			GeoCalc.Init_Vypocet(ref vys34);
+			GeoCalc.Init_Vypocet(ref pom1);
 
 			vys12.JedUhel = 1.0;
 			vys34.JedUhel = 1.0;
@@ -664,9 +664,10 @@ namespace GarlaLor
 			vys34 = pom1;
 			BodDoPrimkyZ(B1, B2, B4, ref vys34, ref Pomoc1);
 
-			// Equal perpendicular offsets of B3 and B4 from B1-B2 mean the lines are parallel. An
-			// offset of 0 (KdePoz 10) means they are the same line.
-			if (Math.Abs(vys12.KolBod - vys34.KolBod) < 1e-8)
+			// Equal signed perpendicular offsets (KolBod on the side KdePoz) of B3 and B4 from
+			// B1-B2 mean the lines are parallel. An offset of 0 (KdePoz 10) means they are the same
+			// line.
+			if (Math.Abs(vys12.KolBod * vys12.KdePoz - vys34.KolBod * vys34.KdePoz) < 1e-8)
 			{
 				if (vys12.KdePoz == 10)
 				{
@@ -808,10 +809,10 @@ namespace GarlaLor
 		public static int PrusecikSmerZ(point B1, double S1, point B3, double S3, ref point BP, double j_u)
 		{
 			int ret = 0;
-			point B2, B4, Ori1;
-			GeoCalc.Init_point(out B2);
-			GeoCalc.Init_point(out B4);
-			GeoCalc.Init_point(out Ori1);
+			point B2 = new point(), B4 = new point(), Ori1 = new point();
+			GeoCalc.Init_point(ref B2);
+			GeoCalc.Init_point(ref B4);
+			GeoCalc.Init_point(ref Ori1);
 			if (j_u == 0)
 				j_u = 1;
 			RajonZ(B1, Ori1, S1, 0, 100, ref B2, false, j_u);
@@ -835,8 +836,8 @@ namespace GarlaLor
 							  bool PocSmer,
 							  double j_u)
 		{
-			Vypocet Sm;
-			GeoCalc.Init_Vypocet(out Sm);
+			Vypocet Sm = new Vypocet();
+			GeoCalc.Init_Vypocet(ref Sm);
 			if (j_u == 0)
 			{
 				j_u = 1;
@@ -1292,7 +1293,7 @@ namespace GarlaLor
 								ref point3D VB,
 								bool PocSmer)
 		{
-			Vypocet Sm;
+			Vypocet Sm = new Vypocet();
 			double d_new, Hz_new;
 			int ret = 0;
 			double barvzd, rovinne_pod;
@@ -1300,7 +1301,7 @@ namespace GarlaLor
 			// For h=1000 m it is 0.87*1e6/(2*6371100), about 0.068 m.
 			double Rsf = 0.13;
 			double R = 6.3711E+06; // mean Earth radius
-			GeoCalc.Init_Vypocet(out Sm);
+			GeoCalc.Init_Vypocet(ref Sm);
 
 
 			if (M.uj == 0)

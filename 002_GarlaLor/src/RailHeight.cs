@@ -219,7 +219,7 @@ namespace GarlaLor
 					if(S.s1 == 0.0)
 						S.VysZP = S.VysLN;
 					else
-						S.VysZP = S.VysLN + S.Prev1;
+						S.VysZP = S.VysLN - S.Prev1;
 
 					if(S.s2 > 0.0)
 						S.VysKP = S.VysLN + S.Prev2;
@@ -227,7 +227,7 @@ namespace GarlaLor
 					if(S.s2 == 0.0)
 						S.VysKP = S.VysLN;
 					else
-						S.VysKP = S.VysLN - S.Prev2;
+						S.VysKP = S.VysLN + S.Prev2;
 				}
 				else
 				{
@@ -275,7 +275,7 @@ namespace GarlaLor
 					if(S.s1 == 0.0)
 						S.VysLN = S.VysZP;
 					else
-						S.VysLN = S.VysZP - S.Prev1;
+						S.VysLN = S.VysZP + S.Prev1;
 
 					if(S.s2 > 0.0)
 						S.VysKP = S.VysLN + S.Prev2;
@@ -283,7 +283,7 @@ namespace GarlaLor
 					if(S.s2 == 0.0)
 						S.VysKP = S.VysLN;
 					else
-						S.VysKP = S.VysLN - S.Prev2;
+						S.VysKP = S.VysLN + S.Prev2;
 				}
 				else
 				{
@@ -554,21 +554,23 @@ namespace GarlaLor
 			int pp3 = 0;
 			int pp4 = 0;
 
-			// pp4 is never -1, so this stepping search does not run and bisection starts from [0,
-			// 0].
-			while(pp4 == -1 ? true : false)
+			// Steps X by 1 until the residual changes sign, which brackets the root for the
+			// bisection below. The step pp4 (+1 or -1) is chosen on the first pass toward the
+			// root: forward where the height rises with X and the residual is positive.
+			while(true)
 			{
 				pp3++;
 				eps1 = vBP - (vZP + X * s1 / 1000 + System.Math.Pow(X, 2) / (2 * Rv) * p_Z);
 				if(pp3 == 1)
 				{
 					if(eps1 > 0.0) pp2 = 1; else pp2 = -1;
+					if(eps1 * (s1 / 1000 + X / Rv * p_Z) > 0.0) pp4 = 1; else pp4 = -1;
 				};
 				p_poc1 = X;
 				if(eps1 > 0.0) pp1 = 1; else pp1 = -1;
 				if(pp1 != pp2) break;
 				p_poc2 = X;
-				X = X + 1;
+				X = X + pp4;
 			};
 
 			do

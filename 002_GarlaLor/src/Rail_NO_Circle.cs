@@ -14,9 +14,9 @@ namespace GarlaLor
 		public static int NO_Kruznice_Vyp(ref NO_Kruznice K, ref string _ME, int _ES)
 		{
 			Vypocet vypocet = default(Vypocet);
-			GeoCalc.Init_Vypocet(out vypocet);
+			GeoCalc.Init_Vypocet(ref vypocet);
 			Vypocet vypocet2 = default(Vypocet);
-			GeoCalc.Init_Vypocet(out vypocet2);
+			GeoCalc.Init_Vypocet(ref vypocet2);
 			_ME = "";
 			ChybaRozdil chybaRozdil = default(ChybaRozdil);
 			Rail_Variable.ER_Ini(out chybaRozdil);
@@ -33,11 +33,11 @@ namespace GarlaLor
 			double num = (num2 = 0.0);
 			double num3 = 0.0;
 			point point = default(point);
-			GeoCalc.Init_point(out point);
+			GeoCalc.Init_point(ref point);
 			point point2 = default(point);
-			GeoCalc.Init_point(out point2);
+			GeoCalc.Init_point(ref point2);
 			point point3 = default(point);
-			GeoCalc.Init_point(out point3);
+			GeoCalc.Init_point(ref point3);
 			vypocet.JedUhel = 1.0;
 			vypocet2.JedUhel = 1.0;
 			// A non-positive tolerance means none was supplied, so the defaults from ER_Ini are
@@ -321,7 +321,7 @@ namespace GarlaLor
 					// the 3*pi form covers curves past a semicircle.
 					if (K.tau > 3.141592653589793)
 					{
-						K.alfa = GeoCalc.Uhel(2.0 * (9.42477796076938 - K.tau), 1.0);
+						K.alfa = GeoCalc.Uhel(9.42477796076938 - K.tau, 1.0);
 					}
 					else if (K.tau == 3.141592653589793)
 					{
@@ -349,7 +349,7 @@ namespace GarlaLor
 					K.tau /= GeoCalc.Ro;
 					if (K.tau > 3.141592653589793)
 					{
-						K.alfa = GeoCalc.Uhel(2.0 * (9.42477796076938 - K.tau), 1.0);
+						K.alfa = GeoCalc.Uhel(9.42477796076938 - K.tau, 1.0);
 					}
 					else if (K.tau == 3.141592653589793)
 					{
@@ -374,7 +374,7 @@ namespace GarlaLor
 					{
 						if (K.alfa > 3.141592653589793)
 						{
-							K.R = K.t / Math.Tan(1.5707963267948966 - K.alfa / 2.0);
+							K.R = K.t / Math.Abs(Math.Tan(K.alfa / 2.0));
 						}
 					}
 					else
@@ -864,7 +864,7 @@ namespace GarlaLor
 			vypocet.KolBod = 100.0;
 			vypocet.StanBod = 0.0;
 			GeoCalc.OrtogonalZ(K.v, K.so, ref vypocet, ref point3);
-			if (K.u.vb.Y != 0.0 && K.u.vb.X != 0.0)
+			if (K.u.vb.Y != 0.0 || K.u.vb.X != 0.0)
 			{
 				GeoCalc.PrusecikZ(K.v, point3, K.u.zp, K.u.vb, ref K.m1);
 				GeoCalc.PrusecikZ(K.v, point3, K.u.kp, K.u.vb, ref K.m2);

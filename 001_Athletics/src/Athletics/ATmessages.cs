@@ -16,16 +16,16 @@ namespace Athletics
         /// kinds, so they keep these values whichever language is chosen. Each point code ends with
         /// a space that belongs to the value.
         /// </summary>
-        public static string EventCodeDiscus = "Discus";
-        public static string EventCodeHammer = "Hammer";
-        public static string EventCodeJavelin = "Javelin";
-        public static string EventCodeShotPut = "ShotPut";
-        public static string EventCodeLongJump = "LJump";
-        public static string EventCodeTripleJump = "TJump";
-        public static string EventCodePoleVault = "PoleVault";
-        public static string PointCode1 = "P1 ";
-        public static string PointCode2 = "P2 ";
-        public static string PointCode3 = "P3 ";
+        public static string ATR0D = "Discus";
+        public static string ATR0H = "Hammer";
+        public static string ATR0J = "Javelin";
+        public static string ATR0S = "ShotPut";
+        public static string ATR0L = "LJump";
+        public static string ATR0T = "TJump";
+        public static string ATR0P = "PoleVault";
+        public static string AT568 = "P1 ";
+        public static string AT569 = "P2 ";
+        public static string AT570 = "P3 ";
         public static string TokenFieldChange = "[F_CH]";
         public static string TokenAthleteId = "[ATH_ID]";
         public static string TokenDistance = "DIST";
@@ -33,10 +33,10 @@ namespace Athletics
         public static string TokenLineChange = "[L_CH]";
         public static string TokenNewLine = "[CRLF]";
         public static string ATBLF = "LOG";
-        public static string FileKindCsv = "CSV";
+        public static string ATBCF = "CSV";
 
         /// <summary>
-        /// The initial values of the display texts below match SetLANG_en except TopconSubtitle, so
+        /// The initial values of the display texts below match SetLANG_en except AT532, so
         /// the English texts are shown even if no language is ever set.
         /// </summary>
         public static string ATCAPT = "Athletic measurement";
@@ -59,18 +59,18 @@ namespace Athletics
         public static string EventD = "Event Distance :";
         /// <summary>
         /// The leading space belongs to the default. ReadLANG drops it with Trim and puts
-        /// frMain.SeparatorSpace back in front of the file value.
+        /// frMain.pME back in front of the file value.
         /// </summary>
         public static string EventSend = " distance already sent";
         public static string FoulSend = " foul already sent";
 
-        public static string LabelDiscus = "Discus";
-        public static string LabelHammer = "Hammer";
-        public static string LabelJavelin = "Javelin";
-        public static string LabelShotPut = "Shot Put";
-        public static string LabelLongJump = "Long Jump";
-        public static string LabelTripleJump = "Triple Jump";
-        public static string LabelPoleVault = "Pole Vault";
+        public static string AT00D = "Discus";
+        public static string AT00H = "Hammer";
+        public static string AT00J = "Javelin";
+        public static string AT00S = "Shot Put";
+        public static string AT00L = "Long Jump";
+        public static string AT00T = "Triple Jump";
+        public static string AT00P = "Pole Vault";
 
         public static string ATBHO = "Home";
         public static string ATBUP = "Up";
@@ -84,30 +84,30 @@ namespace Athletics
         public static string ATBCL = "Clear";
         public static string ATBNE = "New";
 
-        public static string ColumnDate = "date";
-        public static string ColumnTime = "time";
-        public static string ColumnDistance = "distance";
-        public static string ColumnJump = "Jump";
-        public static string ColumnMeas = "meas";
+        public static string AT001 = "date";
+        public static string AT002 = "time";
+        public static string AT003 = "distance";
+        public static string AT004 = "Jump";
+        public static string AT005 = "meas";
 
-        public static string LabelHz = "Hz:";
-        public static string LabelD = "D:";
-        public static string LabelVz = "Vz:";
-        public static string ColumnDist = "dist";
+        public static string AT006 = "Hz:";
+        public static string AT007 = "D:";
+        public static string AT008 = "Vz:";
+        public static string AT009 = "dist";
 
-        public static string LastEventMeasureText = "Last Event Measure";
+        public static string AT101 = "Last Event Measure";
         public static string TerminateConfirmText = "Do You Really Want To Terminate ?";
         public static string ReallyQuestion = "Really ?";
-        public static string ConfirmYes = "Yes";
-        public static string ConfirmNo = "No";
+        public static string AT104 = "Yes";
+        public static string AT105 = "No";
 
-        public static string CompetitionMeasureTitle = "Measure Competition";
+        public static string AT400 = "Measure Competition";
         public static string MeasShortLabel = "Meas";
         public static string PointsLabel = "Points";
         public static string SectorLabel = "Sector";
-        public static string ViewLabel = "View";
+        public static string AT404 = "View";
         public static string LastLabel = "Last";
-        public static string OriLabel = "Ori";
+        public static string AT406 = "Ori";
         public static string AthleteIdLabel = "Athlete ID :";
         public static string EventMeasurementLabel = "Event Measurement :";
         public static string EventDistanceLabel = "Event Distance :";
@@ -129,10 +129,10 @@ namespace Athletics
         public static string ControlOrientationLabel = "Orientation Angle - Control Measurement :";
         public static string AttemptLabel = "Attemp :";
         
-        public static string OptionsTitle = "Options";
-        public static string PageOneTitle = "Page1";
-        public static string PageTwoTitle = "Page2";
-        public static string PageThreeTitle = "Page3";
+        public static string AT500 = "Options";
+        public static string AT501 = "Page1";
+        public static string AT502 = "Page2";
+        public static string AT503 = "Page3";
         public static string LogTitle = "Log";
         public static string EventsTitle = "Events";
         public static string WriteLogFilesOption = "Write Log Files";
@@ -140,17 +140,17 @@ namespace Athletics
         public static string SendRs232Option = "Send Data To RS232 Port";
         public static string SendOnEnterOption = "After ENTER Send Data";
         public static string DataFormatOption = "Set Data Send Format";
-        public static string InformationTitle = "Information";
-        public static string DataAlreadySentMessage = "Data already sent";
-        public static string SendAgainQuestion = "Send again ?";
+        public static string AT520 = "Information";
+        public static string AT521 = "Data already sent";
+        public static string AT522 = "Send again ?";
         public static string FoulAlreadySentMessage = "Foul already sent";
-        public static string UserLabel = "User :";
-        public static string AthleticsTitle = "Athletics";
+        public static string AT530 = "User :";
+        public static string AT531 = "Athletics";
         /// <summary>
         /// SetLANG_en sets this to an empty string, so it shows only until English is selected,
         /// unless the language file sets AT532.
         /// </summary>
-        public static string TopconSubtitle = "for TOPCON";
+        public static string AT532 = "for TOPCON";
 
         public static string MainMenuTitle = "Main Menu";
         public static string ThrowingEventsMenuItem = "Throwing Events ...";
@@ -175,10 +175,10 @@ namespace Athletics
         public static string FoulLineControlTitle = "Control Measurement Of Foul Line :";
         public static string PrismHeightLabel = "Prism Height :";
         /// <summary>
-        /// Like UnitGramSuffix, this starts with a space. ReadLANG puts frMain.SeparatorSpace in
+        /// Like AT585, this starts with a space. ReadLANG puts frMain.pME in
         /// front of the file value for the same reason.
         /// </summary>
-        public static string UnitMetresSuffix = " m";
+        public static string AT577 = " m";
         public static string OkButton = "OK";
         public static string EscButton = "Esc";
 
@@ -187,35 +187,35 @@ namespace Athletics
         public static string BasePointTwoLabel = "Base Point 2 :";
         public static string BaseLineOffsetLabel = "Setting Base Line Offset :";
         public static string OffsetLabel = "Offset :";
-        public static string UnitGramSuffix = " g";
+        public static string AT585 = " g";
 
-        public static string DemoVersionTitle = "Demo Version";
+        public static string AT600 = "Demo Version";
         /// <summary>
         /// These four defaults end with a space. A value read from the file for AT601 to AT604 is
         /// fully trimmed and loses that trailing space.
         /// </summary>
-        public static string AveragePlaneHeightMessage = "Average height of plane : ";
-        public static string MaximalPlaneDeviationMessage = "Maximal plane deviation : ";
-        public static string FoulLineDistanceMessage = "Foul Line Distance: ";
+        public static string AT601 = "Average height of plane : ";
+        public static string AT602 = "Maximal plane deviation : ";
+        public static string AT603 = "Foul Line Distance: ";
         public static string CalculatedRadiusMessage = "Calculated Radius : ";
-        public static string MeasureControlPointsOption = "Measure Control Points";
-        public static string SectorControlMeasureOption = "Sector's Control Measure";
-        public static string ControlPointsMeasurementTitle = "Measurement of control points";
+        public static string AT605 = "Measure Control Points";
+        public static string AT606 = "Sector's Control Measure";
+        public static string AT610 = "Measurement of control points";
         public static string ControlWord = "control";
-        public static string BeforeWord = "before";
-        public static string CompetitionWord = "competition";
-        public static string AfterWord = "after";
-        public static string PointWord = "point";
-        public static string MeasurementWord = "measurement";
-        public static string ByTapeWord = "by tape";
+        public static string AT612 = "before";
+        public static string AT613 = "competition";
+        public static string AT614 = "after";
+        public static string AT615 = "point";
+        public static string AT616 = "measurement";
+        public static string AT617 = "by tape";
 
         public static string UserHeader = "User";
         public static string ColorRed = "Red";
         public static string ColorGreen = "Green";
         public static string ColorBlue = "Blue";
 
-        public static string BatteryLabel = "battery :";
-        public static string MeasuringMessage = "Measuring ...";
+        public static string AT710 = "battery :";
+        public static string AT711 = "Measuring ...";
 
         public static string ATERR01 = "Error in measuring length";
         public static string ATERR02 = "RS232 port open error";
@@ -265,13 +265,13 @@ namespace Athletics
             EventSend = " distance already sent";
             FoulSend = " foul already sent";
 
-            LabelDiscus = "Discus";
-            LabelHammer = "Hammer";
-            LabelJavelin = "Javelin";
-            LabelShotPut = "Shot Put";
-            LabelLongJump = "Long Jump";
-            LabelTripleJump = "Triple Jump";
-            LabelPoleVault = "Pole Vault";
+            AT00D = "Discus";
+            AT00H = "Hammer";
+            AT00J = "Javelin";
+            AT00S = "Shot Put";
+            AT00L = "Long Jump";
+            AT00T = "Triple Jump";
+            AT00P = "Pole Vault";
 
             ATBHO = "Home";
             ATBUP = "Up";
@@ -285,30 +285,30 @@ namespace Athletics
             ATBCL = "Clear";
             ATBNE = "New";
 
-            ColumnDate = "date";
-            ColumnTime = "time";
-            ColumnDistance = "distance";
-            ColumnJump = "Jump";
-            ColumnMeas = "meas";
+            AT001 = "date";
+            AT002 = "time";
+            AT003 = "distance";
+            AT004 = "Jump";
+            AT005 = "meas";
 
-            LabelHz = "Hz:";
-            LabelD = "D:";
-            LabelVz = "Vz:";
-            ColumnDist = "dist";
+            AT006 = "Hz:";
+            AT007 = "D:";
+            AT008 = "Vz:";
+            AT009 = "dist";
 
-            LastEventMeasureText = "Last Event Measure";
+            AT101 = "Last Event Measure";
             TerminateConfirmText = "Do You Really Want To Terminate ?";
             ReallyQuestion = "Really ?";
-            ConfirmYes = "Yes";
-            ConfirmNo = "No";
+            AT104 = "Yes";
+            AT105 = "No";
 
-            CompetitionMeasureTitle = "Measure Competition";
+            AT400 = "Measure Competition";
             MeasShortLabel = "Meas";
             PointsLabel = "Points";
             SectorLabel = "Sector";
-            ViewLabel = "View";
+            AT404 = "View";
             LastLabel = "Last";
-            OriLabel = "Ori";
+            AT406 = "Ori";
             AthleteIdLabel = "Athlete ID :";
             EventMeasurementLabel = "Event Measurement :";
             EventDistanceLabel = "Event Distance :";
@@ -330,10 +330,10 @@ namespace Athletics
             ControlOrientationLabel = "Orientation Angle - Control Measurement :";
             AttemptLabel = "Attemp :";
 
-            OptionsTitle = "Options";
-            PageOneTitle = "Page1";
-            PageTwoTitle = "Page2";
-            PageThreeTitle = "Page3";
+            AT500 = "Options";
+            AT501 = "Page1";
+            AT502 = "Page2";
+            AT503 = "Page3";
             LogTitle = "Log";
             EventsTitle = "Events";
             WriteLogFilesOption = "Write Log Files";
@@ -341,14 +341,14 @@ namespace Athletics
             SendRs232Option = "Send Data To RS232 Port";
             SendOnEnterOption = "After ENTER Send Data";
             DataFormatOption = "Set Data Send Format";
-            InformationTitle = "Information";
-            DataAlreadySentMessage = "Data already sent";
-            SendAgainQuestion = "Send again ?";            
+            AT520 = "Information";
+            AT521 = "Data already sent";
+            AT522 = "Send again ?";            
             FoulAlreadySentMessage = "Foul already sent";
-            UserLabel = "User :";
-            AthleticsTitle = "Athletics";
+            AT530 = "User :";
+            AT531 = "Athletics";
             // Empty here although the field starts as "for TOPCON".
-            TopconSubtitle = "";
+            AT532 = "";
 
             MainMenuTitle = "Main Menu";
             ThrowingEventsMenuItem = "Throwing Events ...";
@@ -372,7 +372,7 @@ namespace Athletics
             ControlButton = "Control";
             FoulLineControlTitle = "Control Measurement Of Foul Line :";
             PrismHeightLabel = "Prism Height :";
-            UnitMetresSuffix = " m";
+            AT577 = " m";
             OkButton = "OK";
             EscButton = "Esc";
 
@@ -381,31 +381,31 @@ namespace Athletics
             BasePointTwoLabel = "Base Point 2 :";
             BaseLineOffsetLabel = "Setting Base Line Offset :";
             OffsetLabel = "Offset :";
-            UnitGramSuffix = " g";
+            AT585 = " g";
 
-            DemoVersionTitle = "Demo Version";
-            AveragePlaneHeightMessage = "Average height of plane : ";
-            MaximalPlaneDeviationMessage = "Maximal plane deviation : ";
-            FoulLineDistanceMessage = "Foul Line Distance: ";
+            AT600 = "Demo Version";
+            AT601 = "Average height of plane : ";
+            AT602 = "Maximal plane deviation : ";
+            AT603 = "Foul Line Distance: ";
             CalculatedRadiusMessage = "Calculated Radius : ";
-            MeasureControlPointsOption = "Measure Control Points";
-            SectorControlMeasureOption = "Sector's Control Measure";
-            ControlPointsMeasurementTitle = "Measurement of control points";
+            AT605 = "Measure Control Points";
+            AT606 = "Sector's Control Measure";
+            AT610 = "Measurement of control points";
             ControlWord = "control";
-            BeforeWord = "before";
-            CompetitionWord = "competition";
-            AfterWord = "after";
-            PointWord = "point";
-            MeasurementWord = "measurement";
-            ByTapeWord = "by tape";
+            AT612 = "before";
+            AT613 = "competition";
+            AT614 = "after";
+            AT615 = "point";
+            AT616 = "measurement";
+            AT617 = "by tape";
 
             UserHeader = "User";
             ColorRed = "Red";
             ColorGreen = "Green";
             ColorBlue = "Blue";
 
-            BatteryLabel = "battery :";
-            MeasuringMessage = "Measuring ...";
+            AT710 = "battery :";
+            AT711 = "Measuring ...";
 
             ATERR01 = "Error in measuring length";
             ATERR02 = "RS232 port open error";
@@ -543,45 +543,45 @@ namespace Athletics
 
                         case "EVENTSEND":
                             // Trim drops the leading space the default carries.
-                            // frMain.SeparatorSpace is put back in front so the text still starts
+                            // frMain.pME is put back in front so the text still starts
                             // with the separator.
-                            EventSend = frMain.SeparatorSpace + sSLang[1].Trim();
+                            EventSend = frMain.pME + sSLang[1].Trim();
                             break;
 
                         case "FOULSEND":
                             // Same as EVENTSEND: the separator is restored in front of the trimmed
                             // value.
-                            FoulSend = frMain.SeparatorSpace + sSLang[1].Trim();
+                            FoulSend = frMain.pME + sSLang[1].Trim();
                             break;
 
                         // AT00 followed by a letter sets the event label. The letter matches the
                         // first letter of the English event name: D, H, J, S, L, T and P.
                         case "AT00D":
-                            LabelDiscus = sSLang[1].Trim();
+                            AT00D = sSLang[1].Trim();
                             break;
 
                         case "AT00H":
-                            LabelHammer = sSLang[1].Trim();
+                            AT00H = sSLang[1].Trim();
                             break;
 
                         case "AT00J":
-                            LabelJavelin = sSLang[1].Trim();
+                            AT00J = sSLang[1].Trim();
                             break;
 
                         case "AT00S":
-                            LabelShotPut = sSLang[1].Trim();
+                            AT00S = sSLang[1].Trim();
                             break;
 
                         case "AT00L":
-                            LabelLongJump = sSLang[1].Trim();
+                            AT00L = sSLang[1].Trim();
                             break;
 
                         case "AT00T":
-                            LabelTripleJump = sSLang[1].Trim();
+                            AT00T = sSLang[1].Trim();
                             break;
 
                         case "AT00P":
-                            LabelPoleVault = sSLang[1].Trim();
+                            AT00P = sSLang[1].Trim();
                             break;
 
                         case "ATBHO":
@@ -628,49 +628,49 @@ namespace Athletics
                             ATBNE = sSLang[1].Trim();                            
                             break;
 
-                        // AT001 to AT009 set the column and readout labels. AT003 and AT009 are
-                        // separate keys for ColumnDistance and ColumnDist.
+                        // AT001 to AT009 set the column and readout labels. AT003 ("distance")
+                        // and AT009 ("dist") are separate keys.
                         case "AT001":
-                            ColumnDate = sSLang[1].Trim();                        
+                            AT001 = sSLang[1].Trim();                        
                             break;
 
                         case "AT002":
-                            ColumnTime = sSLang[1].Trim();                        
+                            AT002 = sSLang[1].Trim();                        
                             break;
 
                         case "AT003":
-                            ColumnDistance = sSLang[1].Trim();                        
+                            AT003 = sSLang[1].Trim();                        
                             break;
 
                         case "AT004":
-                            ColumnJump = sSLang[1].Trim();                        
+                            AT004 = sSLang[1].Trim();                        
                             break;
 
                         case "AT005":
-                            ColumnMeas = sSLang[1].Trim();                        
+                            AT005 = sSLang[1].Trim();                        
                             break;
 
                         case "AT006":
-                            LabelHz = sSLang[1].Trim();                        
+                            AT006 = sSLang[1].Trim();                        
                             break;
 
                         case "AT007":
-                            LabelD = sSLang[1].Trim();                        
+                            AT007 = sSLang[1].Trim();                        
                             break;
 
                         case "AT008":
-                            LabelVz = sSLang[1].Trim();                        
+                            AT008 = sSLang[1].Trim();                        
                             break;
 
                         case "AT009":
-                            ColumnDist = sSLang[1].Trim();
+                            AT009 = sSLang[1].Trim();
                             break;
 
                         // Keys AT101 to AT105 set the confirmation texts. Keys from AT400 on set
                         // the competition form texts. EventDistanceLabel (AT409) is separate from
                         // EventD, although both default to "Event Distance :".
                         case "AT101":
-                            LastEventMeasureText = sSLang[1].Trim();                        
+                            AT101 = sSLang[1].Trim();                        
                             break;
 
                         case "AT102":
@@ -682,15 +682,15 @@ namespace Athletics
                             break;
 
                         case "AT104":
-                            ConfirmYes = sSLang[1].Trim();                        
+                            AT104 = sSLang[1].Trim();                        
                             break;
 
                         case "AT105":
-                            ConfirmNo = sSLang[1].Trim();                        
+                            AT105 = sSLang[1].Trim();                        
                             break;
 
                         case "AT400":
-                            CompetitionMeasureTitle = sSLang[1].Trim();                        
+                            AT400 = sSLang[1].Trim();                        
                             break;
 
                         case "AT401":
@@ -706,7 +706,7 @@ namespace Athletics
                             break;
 
                         case "AT404":
-                            ViewLabel = sSLang[1].Trim();
+                            AT404 = sSLang[1].Trim();
                             break;
 
                         case "AT405":
@@ -714,7 +714,7 @@ namespace Athletics
                             break;
 
                         case "AT406":
-                            OriLabel = sSLang[1].Trim();                        
+                            AT406 = sSLang[1].Trim();                        
                             break;
 
                         case "AT407":
@@ -798,19 +798,19 @@ namespace Athletics
                             break;
 
                         case "AT500":
-                            OptionsTitle = sSLang[1].Trim();
+                            AT500 = sSLang[1].Trim();
                             break;
 
                         case "AT501":
-                            PageOneTitle = sSLang[1].Trim();
+                            AT501 = sSLang[1].Trim();
                             break;
 
                         case "AT502":
-                            PageTwoTitle = sSLang[1].Trim();
+                            AT502 = sSLang[1].Trim();
                             break;
 
                         case "AT503":
-                            PageThreeTitle = sSLang[1].Trim();
+                            AT503 = sSLang[1].Trim();
                             break;
 
                         case "AT504":
@@ -842,15 +842,15 @@ namespace Athletics
                             break;
 
                         case "AT520":
-                            InformationTitle = sSLang[1].Trim();
+                            AT520 = sSLang[1].Trim();
                             break;
 
                         case "AT521":
-                            DataAlreadySentMessage = sSLang[1].Trim();
+                            AT521 = sSLang[1].Trim();
                             break;
 
                         case "AT522":
-                            SendAgainQuestion = sSLang[1].Trim();
+                            AT522 = sSLang[1].Trim();
                             break;
 
                         case "AT523":
@@ -858,17 +858,17 @@ namespace Athletics
                             break;
 
                         case "AT530":
-                            UserLabel = sSLang[1].Trim();
+                            AT530 = sSLang[1].Trim();
                             break;
 
                         case "AT531":
-                            AthleticsTitle = sSLang[1].Trim();
+                            AT531 = sSLang[1].Trim();
                             break;
 
                         // A file entry here overrides the empty subtitle that SetLANG_en leaves
                         // behind.
                         case "AT532":
-                            TopconSubtitle = sSLang[1].Trim();
+                            AT532 = sSLang[1].Trim();
                             break;
 
                         case "AT540":
@@ -958,7 +958,7 @@ namespace Athletics
                         case "AT577":
                             // Same as EVENTSEND: the leading separator is restored because Trim
                             // removed the space that " m" starts with.
-                            UnitMetresSuffix = frMain.SeparatorSpace + sSLang[1].Trim();
+                            AT577 = frMain.pME + sSLang[1].Trim();
                             break;
 
                         case "AT578":
@@ -991,26 +991,26 @@ namespace Athletics
 
                         case "AT585":
                             // Same as AT577, for the " g" suffix.
-                            UnitGramSuffix = frMain.SeparatorSpace + sSLang[1].Trim();
+                            AT585 = frMain.pME + sSLang[1].Trim();
                             break;
 
                         case "AT600":
-                            DemoVersionTitle = sSLang[1].Trim();
+                            AT600 = sSLang[1].Trim();
                             break;
 
                         case "AT601":
                             // Trim removes the trailing space the default has, so whatever is
                             // joined after this text follows it directly unless the caller adds a
                             // separator.
-                            AveragePlaneHeightMessage = sSLang[1].Trim();
+                            AT601 = sSLang[1].Trim();
                             break;
 
                         case "AT602":
-                            MaximalPlaneDeviationMessage = sSLang[1].Trim();
+                            AT602 = sSLang[1].Trim();
                             break;
 
                         case "AT603":
-                            FoulLineDistanceMessage = sSLang[1].Trim();
+                            AT603 = sSLang[1].Trim();
                             break;
 
                         case "AT604":
@@ -1018,15 +1018,15 @@ namespace Athletics
                             break;
 
                         case "AT605":
-                            MeasureControlPointsOption = sSLang[1].Trim();
+                            AT605 = sSLang[1].Trim();
                             break;
 
                         case "AT606":
-                            SectorControlMeasureOption = sSLang[1].Trim();
+                            AT606 = sSLang[1].Trim();
                             break;
 
                         case "AT610":
-                            ControlPointsMeasurementTitle = sSLang[1].Trim();
+                            AT610 = sSLang[1].Trim();
                             break;
 
                         case "AT611":
@@ -1034,27 +1034,27 @@ namespace Athletics
                             break;
 
                         case "AT612":
-                            BeforeWord = sSLang[1].Trim();
+                            AT612 = sSLang[1].Trim();
                             break;
 
                         case "AT613":
-                            CompetitionWord = sSLang[1].Trim();
+                            AT613 = sSLang[1].Trim();
                             break;
 
                         case "AT614":
-                            AfterWord = sSLang[1].Trim();
+                            AT614 = sSLang[1].Trim();
                             break;
 
                         case "AT615":
-                            PointWord = sSLang[1].Trim();
+                            AT615 = sSLang[1].Trim();
                             break;
 
                         case "AT616":
-                            MeasurementWord = sSLang[1].Trim();
+                            AT616 = sSLang[1].Trim();
                             break;
 
                         case "AT617":
-                            ByTapeWord = sSLang[1].Trim();
+                            AT617 = sSLang[1].Trim();
                             break;
 
                         case "AT700":
@@ -1076,11 +1076,11 @@ namespace Athletics
                         case "AT710":
                             // Only trailing whitespace is removed here, so leading spaces in the
                             // file value stay part of the label, unlike every other key.
-                            BatteryLabel = sSLang[1].TrimEnd();
+                            AT710 = sSLang[1].TrimEnd();
                             break;
 
                         case "AT711":
-                            MeasuringMessage = sSLang[1].Trim();
+                            AT711 = sSLang[1].Trim();
                             break;
 
                         case "ATERR01":

@@ -131,6 +131,7 @@ namespace Athletics
         public double plane;        //Plocha dopadu
         public double prism;        //Vechýlení prizmatu od podložky
         public double a_o_m;               //Anémometr - Okamžitá rychlost - střed
+        public double uj;           //Jednotka úhlů pro Rajon3D (gon: GeoCalc.RO_GRAD)
         /// <summary>
         /// Log_DT and Csv_DT strings sit beside the plain log field and are not tied to it here.
         /// </summary>

@@ -4,11 +4,6 @@ namespace Athletics
     using System.Drawing;
     using System.Windows.Forms;
     using System.Data.SQLite;
-    using obecne;
-    using ZU;
-    using ZU.AtPoints;
-    using Sokkia;
-    using Solnovan;
 
     #region "FORMULÁŘ frMain"
     public partial class frMain : System.Windows.Forms.Form
@@ -30,6 +25,9 @@ namespace Athletics
             a.T.a_o_m = -9999d;
 
             a.P.a_o_m = -9999d;
+
+            // Angle unit of the pole-vault record, read by every Rajon3D call as temp_m.uj: gon.
+            a.P.uj = GarlaLor.GeoCalc.RO_GRAD;
 
 
 

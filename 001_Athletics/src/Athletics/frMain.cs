@@ -524,19 +524,18 @@ namespace Athletics {
             Version version = assemblyName.Version;
 
             _ve = version.Major.ToString().Trim() + "." + version.Minor.ToString().Trim();
-            // CodeBase is a URI, so GetDirectoryName leaves a "file:\" prefix. The Replace strips
-            // it so the rest is a plain file-system path.
-            a.p_log = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase);
-            a.p_log = a.p_log.Replace(@"file:\", "");
+            // CodeBase is a URI ("file:///..."), so its LocalPath is taken first; GetDirectoryName
+            // then gives the exe folder as a plain file-system path on any host.
+            a.p_log = System.IO.Path.GetDirectoryName(new Uri(System.Reflection.Assembly.GetExecutingAssembly().GetName().CodeBase).LocalPath);
 
             // p_exe must be taken before p_log is cut down to the log folder, because the ini and
             // key files are read from the exe folder.
-            a.p_exe = a.p_log + @"\";
-            // Cuts the folder name after the last backslash and puts ATH_LOGS in its place. Logs
+            a.p_exe = a.p_log + Path.DirectorySeparatorChar;
+            // Cuts the folder name after the last separator and puts ATH_LOGS in its place. Logs
             // therefore go to a sibling folder of the exe folder. For example, C:\App\bin becomes
-            // C:\App\ATH_LOGS\.
-            i = a.p_log.LastIndexOf(@"\");
-            a.p_log = a.p_log.Remove(i + 1, a.p_log.Length - i -1) + @"ATH_LOGS\";
+            // C:\App\ATH_LOGS\ (and /opt/app/bin becomes /opt/app/ATH_LOGS/).
+            i = a.p_log.LastIndexOf(Path.DirectorySeparatorChar);
+            a.p_log = a.p_log.Remove(i + 1, a.p_log.Length - i -1) + "ATH_LOGS" + Path.DirectorySeparatorChar;
 
             if (!Directory.Exists(a.p_log))
             {
