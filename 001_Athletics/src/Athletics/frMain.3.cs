@@ -739,9 +739,8 @@ namespace Athletics
 				a_o_m = Obecne.RegWork.GetRegisterMeas(ATmessages.ATR0P, "CROri", m_null);
 				if ( a_o_m.Hz==-9999 && a_o_m.d==-9999 && a_o_m.Vz==-9999  )
 				{
-					// Unlike the throws, this fallback passes AT400 for distance and zenith
-					// through ret_meas instead of setting 0.0 directly.
-					a.P.o_cr_m = ret_meas(sHz, ATmessages.AT400, ATmessages.AT400);
+					// As for the throws, the fallback orientation has distance and zenith 0.
+					a.P.o_cr_m = ret_meas(sHz, "0", "0");
 					a.P.a_o_m = a.P.o_cr_m.Hz;
 				}
 				temp_m.Hz = a.P.cr1_m.Hz;

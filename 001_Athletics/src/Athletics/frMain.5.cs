@@ -427,8 +427,8 @@ namespace Athletics
             btHF_M1.Enabled = true;
             btHF_M2.Enabled = false;
             btHF_C.Enabled = false;
-            btTF_ST.Enabled = false;
-            btTF_DO.Enabled = false;
+            btHF_ST.Enabled = false;
+            btHF_DO.Enabled = false;
             panHF_Meas.BringToFront();
 
         }

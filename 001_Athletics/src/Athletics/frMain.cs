@@ -555,6 +555,9 @@ namespace Athletics {
                 return;
             }
 
+            // The replies reach the form through Invoke, which needs the window handle, so it is
+            // created before the first request.
+            CreateHandle();
             // The handler must be attached before the first request, otherwise the instrument-ID
             // reply would be lost.
             _sokkia.DataOUT += new BelneLix.DataReceived(_sokkia_DataOUT);    //Receive data from Total Station

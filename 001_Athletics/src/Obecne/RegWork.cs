@@ -72,6 +72,8 @@ namespace Obecne {
                 // must be one of the names created in InitSettings.
                 cmd.CommandText = "SELECT DATA FROM '" + table + "' WHERE ID=@id";
                 rd = cmd.ExecuteReader();
+                // Read steps to the row; with no row GetValue throws and the key is inserted below.
+                rd.Read();
                 HOD = rd.GetValue(0).ToString().Trim();
                 rd.Close();
 
@@ -89,6 +91,8 @@ namespace Obecne {
             catch (Exception ex)
             {
                 RegWork.Chyba("GetRegister : " + ex.Message);
+                // The reader may still be open on the shared command.
+                if (rd != null) rd.Close();
                 SetParams(id, def);
                 // This INSERT leaves the table name unquoted, while the other methods put it in
                 // single quotes.
@@ -151,6 +155,8 @@ namespace Obecne {
                 cmd.CommandText = "SELECT DATA FROM '" + table + "' WHERE ID=@id";
 
                 rd = cmd.ExecuteReader();
+                // Read steps to the row; with no row GetValue throws and the key is inserted below.
+                rd.Read();
                 HOD = rd.GetValue(0).ToString().Trim();
                 rd.Close();
                 if (HOD == null || HOD == "")
@@ -185,6 +191,8 @@ namespace Obecne {
             catch (Exception ex)
             {
                 RegWork.Chyba("GetRegisterColor : " + ex.Message);
+                // The reader may still be open on the shared command.
+                if (rd != null) rd.Close();
                 SetParams(id, defHOD);
                 cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES(@id,@data)";  
                 cmd.ExecuteNonQuery();
@@ -249,6 +257,8 @@ namespace Obecne {
                 SetParams(id, defHOD);
                 cmd.CommandText = "SELECT DATA FROM '"+table+"' WHERE ID=@id";
                 rd = cmd.ExecuteReader();
+                // Read steps to the row; with no row GetValue throws and the key is inserted below.
+                rd.Read();
                 HOD = rd.GetValue(0).ToString().Trim();
                 rd.Close();
                 if (HOD == null || HOD == "")
@@ -282,6 +292,8 @@ namespace Obecne {
             catch (Exception ex)
             {
                 RegWork.Chyba("GetRegisterPoint : " + ex.Message);
+                // The reader may still be open on the shared command.
+                if (rd != null) rd.Close();
                 SetParams(id, defHOD);
                 cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES(@id,@data)";  
                 cmd.ExecuteNonQuery();
@@ -342,6 +354,8 @@ namespace Obecne {
                 SetParams(id, def);
                 cmd.CommandText = "SELECT DATA FROM '"+table+"' WHERE ID=@id";
                 rd = cmd.ExecuteReader();
+                // Read steps to the row; with no row GetValue throws and the key is inserted below.
+                rd.Read();
                 HOD = rd.GetValue(0).ToString().Trim();
                 rd.Close();
                 if (HOD == null || HOD == "")
@@ -372,6 +386,8 @@ namespace Obecne {
             catch (Exception ex)
             {
                 RegWork.Chyba("GetRegisterMeas : " + ex.Message);
+                // The reader may still be open on the shared command.
+                if (rd != null) rd.Close();
                 SetParams(id, def);
                 cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES(@id,@data)";  
                 cmd.ExecuteNonQuery();
@@ -437,6 +453,8 @@ namespace Obecne {
                 SetParams(id, def);
                 cmd.CommandText = "SELECT DATA FROM '"+table+"' WHERE ID=@id";
                 rd = cmd.ExecuteReader();
+                // Read steps to the row; with no row GetValue throws and the key is inserted below.
+                rd.Read();
                 HOD = rd.GetValue(0).ToString().Trim();
                 rd.Close();
                 if (HOD == null || HOD == "")
@@ -468,6 +486,8 @@ namespace Obecne {
             catch (Exception ex)
             {
                 RegWork.Chyba("GetRegisterMeas_d : " + ex.Message);
+                // The reader may still be open on the shared command.
+                if (rd != null) rd.Close();
                 SetParams(id, def);
                 cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES(@id,@data)";  
                 cmd.ExecuteNonQuery();
@@ -784,7 +804,7 @@ namespace Obecne {
             cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES('KO3D_T','')";
             cmd.ExecuteNonQuery();
 
-            cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES('SE1Date','')";
+            cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES('SE1PDate','')";
             cmd.ExecuteNonQuery();
             cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES('SE1M','')";
             cmd.ExecuteNonQuery();
@@ -794,7 +814,7 @@ namespace Obecne {
             cmd.ExecuteNonQuery();
             cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES('SED','')";
             cmd.ExecuteNonQuery();
-            cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES('SE2Date','')";
+            cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES('SE2PDate','')";
             cmd.ExecuteNonQuery();
             cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES('SE2M','')";
             cmd.ExecuteNonQuery();
@@ -936,7 +956,7 @@ namespace Obecne {
             cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES('KO3D_T','')";
             cmd.ExecuteNonQuery();
 
-            cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES('SE1Date','')"; //date of creating SE
+            cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES('SE1PDate','')"; //date of creating SE
             cmd.ExecuteNonQuery();
             cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES('SE1M','')"; //SE projection measurement
             cmd.ExecuteNonQuery();
@@ -946,7 +966,7 @@ namespace Obecne {
             cmd.ExecuteNonQuery();
             cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES('SED','')"; // SE measurement
             cmd.ExecuteNonQuery();
-            cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES('SE2Date','')";  //date of last edit SE
+            cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES('SE2PDate','')";  //date of last edit SE
             cmd.ExecuteNonQuery();
             cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES('SE2M','')"; //SE last store projection measurement
             cmd.ExecuteNonQuery();
