@@ -86,6 +86,11 @@ namespace Athletics {
         public static double v_null;
         private SYSTEM_POWER_STATUS_EX batery = new SYSTEM_POWER_STATUS_EX();
 
+        /// <summary>
+        /// Set when the splash screen has closed. Under Mono two threads drawing at once can block
+        /// each other, so the constructor lets the splash finish before the form is shown.
+        /// </summary>
+        private ManualResetEvent splashDone = new ManualResetEvent(false);
         private System.Threading.Timer timerWait = null; 
         private bool _timerElapsed = false; 
         #endregion
@@ -710,6 +715,7 @@ namespace Athletics {
                 }
             }
 
+            splashDone.WaitOne();
         }
 
         /// <summary>
@@ -737,6 +743,7 @@ namespace Athletics {
             frmSplash.lbBottom.Text = ATmessages.AT531 + pME + _ve + pME + ATmessages.AT532;
             frmSplash.ShowDialog();
             frmSplash.Update();
+            splashDone.Set();
         }
 
         /// <summary>
