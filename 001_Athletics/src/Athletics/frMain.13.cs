@@ -15,6 +15,8 @@ namespace Athletics
         private int InitTitulek(Size s, out int th)
         {
             lbfrmMain.SetBounds(0, 0, s.Width, h_NAME);
+            // The battery reading joins the caption, so the title uses a smaller font.
+            lbfrmMain.Font = new Font(lbfrmMain.Font.FontFamily, 8F, FontStyle.Bold);
             th = lbfrmMain.Height;
             btStopMeas.Size = new Size(0, 0);
             SetAthlColor();
@@ -479,8 +481,10 @@ namespace Athletics
             btATUP.Text = "+";
             lbTE_ME.Text = lbTE_EDM.Text = pNUL;
             lbTE_ED.Text = ATmessages.EventD;
-            InitRows(0, s.Width, h, new Control[] { lbTE_ATID, txTE_ATID }, new Control[] { lbTE_ATTE, btATDO, lbTE_ATVA, btATUP },
-                new Control[] { lbTE_MEC }, new Control[] { lbTE_ME }, new Control[] { lbTE_ED }, new Control[] { lbTE_EDM });
+            InitRows(0, s.Width, h_NAME, new Control[] { lbTE_ATID, txTE_ATID }, new Control[] { lbTE_ATTE, btATDO, lbTE_ATVA, btATUP },
+                new Control[] { lbTE_MEC }, new Control[] { lbTE_ME }, new Control[] { lbTE_ED });
+            // The distance is shown in a large font under the other rows.
+            lbTE_EDM.SetBounds(0, 5 * h_NAME, s.Width, _dl - top - 5 * h_NAME);
 
             panTE_P2.Controls.AddRange(new Control[] { lbCOP_2, lbCOP_3, lbCOP_BE2, lbCOP_AF2, lbCOP_BE3, lbCOP_AF3 });
             lbCOP_NUM.Text = ATmessages.PointsHeader;

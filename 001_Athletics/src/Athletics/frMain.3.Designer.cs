@@ -894,6 +894,10 @@ namespace Athletics {
             this.timeSimul.Interval = 200;
             this.timeSimul.Tick += new System.EventHandler(timeSimul_Tick);
             // 
+            // SP2 (COM1 is the .NET default name; Mono's default is /dev/ttyS0, so it is named)
+            // 
+            this.SP2.PortName = "COM1";
+            // 
             // SP_BT
             // 
             this.SP_BT.BaudRate = 115200;

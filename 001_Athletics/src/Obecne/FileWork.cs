@@ -22,12 +22,12 @@ namespace Obecne
 
         public static void WriteLog(string name, string line)
         {
-            File.AppendAllText(name + ".txt", line + "\r\n", Encoding.UTF8);
+            File.AppendAllText(name + ".txt", line + "\r\n");
         }
 
         public static void WriteCsv(string name, string line)
         {
-            File.AppendAllText(name + ".csv", line + "\r\n", Encoding.UTF8);
+            File.AppendAllText(name + ".csv", line + "\r\n");
         }
 
         /// <summary>
