@@ -26,6 +26,7 @@ class TotalStation
         string lever = args.Length > 3 ? args[3] : "1";
         StreamReader input = new StreamReader(new FileStream(args[0], FileMode.Open, FileAccess.Read, FileShare.ReadWrite), Encoding.ASCII);
         output = new StreamWriter(new FileStream(args[0], FileMode.Open, FileAccess.Write, FileShare.ReadWrite), Encoding.ASCII);
+        Console.WriteLine("ready");
         string line;
         while ((line = input.ReadLine()) != null)
         {
