@@ -386,6 +386,7 @@ namespace Athletics
             InitPanel(s, panP_Prism, lbP_PR, ATmessages.PrismGP, panPPRL1, panPPRL2);
             lbP_PRHE.Text = ATmessages.PrismHeightLabel;
             lbP_PRHE1.Text = ATmessages.AT577;
+            txP_PRHE.Text = pNUL;
             InitContent(s, new Control[] { lbP_PRHE, txP_PRHE, lbP_PRHE1 }, new Control[] { null });
             btP_PROK.Text = ATmessages.OkButton;
             btP_PRESC.Text = ATmessages.EscButton;
@@ -441,6 +442,7 @@ namespace Athletics
             lbPBP_OF.Text = ATmessages.BaseLineOffsetLabel;
             lbPBP_OF1.Text = ATmessages.OffsetLabel;
             lbPBP_OF2.Text = ATmessages.AT577;
+            txPBP_OF.Text = pNUL;
             InitContent(s, new Control[] { lbPBP_1 }, new Control[] { btPBP_1, lbPBP_1M }, new Control[] { lbPBP_2 },
                 new Control[] { btPBP_2, lbPBP_2M }, new Control[] { lbPBP_OF }, new Control[] { lbPBP_OF1, txPBP_OF, lbPBP_OF2 });
             btPBP_HO.Text = ATmessages.ATBHO;
@@ -480,6 +482,7 @@ namespace Athletics
             btATDO.Text = pPO;
             btATUP.Text = "+";
             lbTE_ME.Text = lbTE_EDM.Text = pNUL;
+            txTE_ATID.Text = txCOP_TA1.Text = txCOP_TA2.Text = txCOP_TA3.Text = txSEC_DA.Text = txVI_MEAS.Text = pNUL;
             lbTE_ED.Text = ATmessages.EventD;
             InitRows(0, s.Width, h_NAME, new Control[] { lbTE_ATID, txTE_ATID }, new Control[] { lbTE_ATTE, btATDO, lbTE_ATVA, btATUP },
                 new Control[] { lbTE_MEC }, new Control[] { lbTE_ME }, new Control[] { lbTE_ED });
@@ -575,6 +578,7 @@ namespace Athletics
             lbPV_CENTRE.Text = ATmessages.PoleCentreLabel;
             lbPV_RESULT.Text = ATmessages.PoleHeightLabel;
             lbPV_CENTRER.Text = lbPV_HEIGHT.Text = pNUL;
+            txPV_ATID.Text = txPV_OFFSET.Text = txPV_VIEW.Text = pNUL;
             InitRows(0, s.Width, h, new Control[] { lbPV_ATID, txPV_ATID }, new Control[] { lbPV_OFFSET, txPV_OFFSET },
                 new Control[] { lbPV_CENTRE, lbPV_CENTRER }, new Control[] { lbPV_RESULT, lbPV_HEIGHT });
             txPV_VIEW.SetBounds(0, 0, s.Width, _dl - top);

@@ -582,13 +582,13 @@ namespace Athletics
 		
 		/// <summary>
 		/// Pole vault sends the height exactly as shown in its label, so the rounding setting does
-		/// not apply here.
+		/// not apply here. The athlete ID is the one typed on the pole-vault page.
 		/// </summary>
 		private void for_SendDataPole(ref allevents pA, ref string _pD)
 		{
 			if (a.s_d_atID==1)
 			{
-				_pD = _pD + pA.v_ID + ";";
+				_pD = _pD + txPV_ATID.Text + ";";
 			}
 			_pD = _pD + lbPV_HEIGHT.Text.Trim();
 		}
