@@ -352,6 +352,45 @@ public class JobsTests : IDisposable
         app.Click("btTSLDCP");
         Assert.Equal(8.0, Frm.a.J.a_kon);
     }
+
+    [Fact]
+    public void AFailedRemeasureLeavesTheRimPointUnmeasured()
+    {
+        Start();
+        app.Click("btTE");
+        app.Click("btSP");
+        app.Click("btTSFL");
+        Measure("btTF_M1", "100.0000 100.0000 8.750");
+        Measure("btTF_M2", "92.0833 100.0000 10.078");
+        Measure("btTF_M3", "100.0000 100.0000 11.250");
+        Assert.True(app.Get<Button>("btTF_ST").Enabled);
+        app.Click("btTF_M1", 1200);
+        Assert.Contains(ATmessages.ATERR01, app.Messages);
+        Measure("btTF_M2", "92.0833 100.0000 10.078");
+        Assert.False(app.Get<Button>("btTF_ST").Enabled);
+    }
+
+    [Fact]
+    public void PoleVaultViewShowsTheSharedLogWhenOneFileIsUsed()
+    {
+        Start();
+        frMain.a.o_log = 1;
+        app.Click("btPV");
+        app.Click("btPSBP");
+        Measure("btPBP_1", "92.0833 100.0000 20.156");
+        Measure("btPBP_2", "107.9167 100.0000 20.156");
+        app.Click("btPBP_ST");
+        app.Click("btPBP_DO");
+        app.Get<TextBox>("txPV_ATID").Text = "31";
+        st.Add("100.0000 89.5896 0");
+        app.Click("btPV_P1", 0);
+        Assert.True(app.Until(() => app.Text("lbPV_HEIGHT") != ""));
+        app.Click("btPV_ST");
+        app.Call("StopMeasTS");
+        app.Click("btPV_P2");
+        Assert.Contains("31", app.Text("txPV_VIEW"));
+        Assert.Contains(app.Text("lbPV_HEIGHT").Trim(), app.Text("txPV_VIEW"));
+    }
 }
 
 static class Frm

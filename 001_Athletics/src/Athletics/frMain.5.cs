@@ -688,6 +688,7 @@ namespace Athletics
             Return_Name(out r, ref n, ref i);
 
             r.cr1_m = m_null;
+            SetEvent(r);
             lbTF_M1_M.Text = pNUL;
             lbTF_R.Text = pNUL;
             btTF_ST.Enabled = false;
@@ -706,6 +707,7 @@ namespace Athletics
             Return_Name(out r, ref n, ref i);
 
             r.cr2_m = m_null;
+            SetEvent(r);
             lbTF_M2_M.Text = pNUL;
             lbTF_R.Text = pNUL;
             btTF_ST.Enabled = false;
@@ -724,6 +726,7 @@ namespace Athletics
             Return_Name(out r, ref n, ref i);
 
             r.cr3_m = m_null;
+            SetEvent(r);
             lbTF_M3_M.Text = pNUL;
             lbTF_R.Text = pNUL;
             btTF_ST.Enabled = false;
@@ -806,6 +809,7 @@ namespace Athletics
             Return_Name(out r, ref n, ref i);
 
             r.c_m = m_null;
+            SetEvent(r);
             lbHF_M1_M.Text = pNUL;
             lbHF_C_M.Text = pNUL;
             btHF_ST.Enabled = false;
@@ -825,6 +829,7 @@ namespace Athletics
             Return_Name(out r, ref n, ref i);
 
             r.l_m = m_null;
+            SetEvent(r);
             lbHF_M2_M.Text = pNUL;
             lbHF_C_M.Text = pNUL;
             btHF_ST.Enabled = false;

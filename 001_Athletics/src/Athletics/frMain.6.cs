@@ -436,7 +436,7 @@ namespace Athletics
             panPV_P2.BringToFront();
             // The log path joins the base folder, the log name and the date part. The caret is
             // moved to the end so the newest entries are visible.
-            txPV_VIEW.Text = Obecne.FileWork.ReadLOG(a.p_log + a.P.log + a.P.Log_DT);
+            txPV_VIEW.Text = Obecne.FileWork.ReadLOG(for_ViewLog_ALL(ref a.P) + a.P.Log_DT);
             txPV_VIEW.SelectionStart = txPV_VIEW.TextLength;
             txPV_VIEW.Focus();
             txPV_VIEW.ScrollToCaret();

@@ -598,19 +598,18 @@ namespace Athletics
                 // cleared. Any other text clears the .csv file.
                 if (btTE_SW.Text == "CSV")
                 {
-                    // The path is always built from the per-discipline pA.log, even when o_log
-                    // selects the shared d_log name for viewing.
-                    File.Delete(a.p_log + pA.log + pA.Log_DT + ".txt");
+                    // The path is the one on screen: the shared d_log name when o_log is set.
+                    File.Delete(for_ViewLog_ALL(ref pA) + pA.Log_DT + ".txt");
                     Obecne.RegWork.SetRegister(_regD, "LOG_DT", Log_DateTime());
                     pA.Log_DT = Obecne.RegWork.GetRegister(_regD, "LOG_DT", Log_DateTime());
-                    Obecne.FileWork.MakeLog(a.p_log + pA.log + pA.Log_DT);
+                    Obecne.FileWork.MakeLog(for_ViewLog_ALL(ref pA) + pA.Log_DT);
                 }
                 else
                 {
-                    File.Delete(a.p_log + pA.log + pA.Csv_DT + ".csv");
+                    File.Delete(for_ViewLog_ALL(ref pA) + pA.Csv_DT + ".csv");
                     Obecne.RegWork.SetRegister(_regD, "CSV_DT", Log_DateTime());
                     pA.Csv_DT = Obecne.RegWork.GetRegister(_regD, "CSV_DT", Log_DateTime());
-                    Obecne.FileWork.MakeCsv(a.p_log + pA.log + pA.Csv_DT);
+                    Obecne.FileWork.MakeCsv(for_ViewLog_ALL(ref pA) + pA.Csv_DT);
                 }
                 ViewLog_COP();
                 return;

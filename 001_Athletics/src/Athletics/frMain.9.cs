@@ -281,10 +281,10 @@ namespace Athletics
             Obecne.RegWork.SetRegister(ATmessages.ATR0P, "CSV_DT", Log_DateTime());
             a.P.Csv_DT = Obecne.RegWork.GetRegister(ATmessages.ATR0P, "CSV_DT", Log_DateTime());
 // ************************************ Таблица регистрации пустая...
-            Obecne.FileWork.MakeLog(a.p_log + a.P.log + a.P.Log_DT);
+            Obecne.FileWork.MakeLog(for_ViewLog_ALL(ref a.P) + a.P.Log_DT);
 
 // Показать содержимое таблицы регистрации
-            txPV_VIEW.Text = Obecne.FileWork.ReadLOG(a.p_log + a.P.log + a.P.Log_DT);
+            txPV_VIEW.Text = Obecne.FileWork.ReadLOG(for_ViewLog_ALL(ref a.P) + a.P.Log_DT);
             txPV_VIEW.SelectionStart = txPV_VIEW.TextLength;
             txPV_VIEW.Focus();
             txPV_VIEW.ScrollToCaret();
@@ -311,17 +311,17 @@ namespace Athletics
                 // The file is named from the old Log_DT, so this delete must run before Log_DT is
                 // replaced below; after the new stamp is set, the old file can no longer be found
                 // by this path.
-                System.IO.File.Delete(a.p_log + a.P.log + a.P.Log_DT + ".txt");
+                System.IO.File.Delete(for_ViewLog_ALL(ref a.P) + a.P.Log_DT + ".txt");
                 // ********************************** Начальная установка переменных логфайла
                 Obecne.RegWork.SetRegister(ATmessages.ATR0P, "LOG_DT", Log_DateTime());
                 a.P.Log_DT = Obecne.RegWork.GetRegister(ATmessages.ATR0P, "LOG_DT", Log_DateTime());
                 Obecne.RegWork.SetRegister(ATmessages.ATR0P, "CSV_DT", Log_DateTime());
                 a.P.Csv_DT = Obecne.RegWork.GetRegister(ATmessages.ATR0P, "CSV_DT", Log_DateTime());
                 // ************************************ Таблица регистрации пустая...
-                Obecne.FileWork.MakeLog(a.p_log + a.P.log + a.P.Log_DT);
+                Obecne.FileWork.MakeLog(for_ViewLog_ALL(ref a.P) + a.P.Log_DT);
 
                 // Показать содержимое таблицы регистрации
-                txPV_VIEW.Text = Obecne.FileWork.ReadLOG(a.p_log + a.P.log + a.P.Log_DT);
+                txPV_VIEW.Text = Obecne.FileWork.ReadLOG(for_ViewLog_ALL(ref a.P) + a.P.Log_DT);
                 txPV_VIEW.SelectionStart = txPV_VIEW.TextLength;
                 txPV_VIEW.Focus();
                 txPV_VIEW.ScrollToCaret();
@@ -335,7 +335,7 @@ namespace Athletics
             }
             // Any other key reloads the log from disk and moves the caret to the end, which shows
             // the newest entries. The typed character itself is dropped by KeyPress.
-            txPV_VIEW.Text = Obecne.FileWork.ReadLOG(a.p_log + a.P.log + a.P.Log_DT);
+            txPV_VIEW.Text = Obecne.FileWork.ReadLOG(for_ViewLog_ALL(ref a.P) + a.P.Log_DT);
             txPV_VIEW.SelectionStart = txPV_VIEW.TextLength;
             txPV_VIEW.Focus();
             txPV_VIEW.ScrollToCaret();
