@@ -306,6 +306,7 @@ public class JobsTests : IDisposable
         using (Station bt = new Station("", "4"))
         {
             Start();
+            Assert.Equal("", string.Join("|", app.Messages));
             Assert.Equal("4", app.Get<string>("Port"));
             app.Dispose();
             app = null;

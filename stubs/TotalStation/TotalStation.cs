@@ -2,7 +2,9 @@
 // instrument's pseudo-terminal and answers the command lines BelneLix.SokkiaCom writes:
 //   ID -> "A SET,<serial>"   GP -> "A 0,0,0,0,1,0,0,0,0,0,0,0"   TP -> "Tp <lever port>"
 //   ST2 -> "*ST2 0,0,Hz,Vz,SD" from the next reading      ST1 -> "*ST1 0,0,Hz,Vz" from the next
-//   reading, about five times a second until STOP          anything else -> "OK"
+//   reading, about five times a second until STOP          STOP, SB, SP and the rest -> no reply
+// (an "OK" to a command the program does not wait for would release the wait of the next query
+// early, so the program would read the wrong reply).
 // Readings come from a text file the user writes, one "Hz Vz SD" a line (gon, gon, metres, "."
 // decimals); the file is read again at each request, so lines may be added while it runs. With no
 // reading left, the fields are sent as "E" (the instrument's error). It computes nothing.
@@ -52,9 +54,7 @@ class TotalStation
                         }
                     }) { IsBackground = true }.Start();
                     break;
-                case "STOP": streaming = false; Send("OK"); break;
-                case "": break;
-                default: Send("OK"); break;
+                case "STOP": streaming = false; break;
             }
         }
     }
