@@ -529,16 +529,16 @@ namespace Athletics
             lbTE_P4_ORC.Text = ATmessages.OrientationAngleLabel;
             lbTE_P4_CORC.Text = ATmessages.ControlOrientationLabel;
             lbTE_P4_ORM.Text = lbTE_P4_CORM.Text = pNUL;
-            InitRows(0, s.Width, h, new Control[] { lbTE_P4_ORC }, new Control[] { lbTE_P4_ORM },
-                new Control[] { lbTE_P4_CORC }, new Control[] { lbTE_P4_CORM });
+            InitOrientation(s, lbTE_P4_ORC, lbTE_P4_ORM, lbTE_P4_CORC, lbTE_P4_CORM);
 
             panTE_P5.Controls.AddRange(new Control[] { lbLE_ATID, lbLE_MEC });
             lbLE_ATID.Text = ATmessages.AthleteIdLabel;
             lbLE_MEC.Text = ATmessages.EventMeasurementLabel;
             lbLE_ED.Text = ATmessages.EventDistanceLabel;
             lbLE_ATID1.Text = lbLE_ME.Text = lbLE_EDM.Text = pNUL;
-            InitRows(0, s.Width, h, new Control[] { lbLE_ATID, lbLE_ATID1 }, new Control[] { lbLE_MEC }, new Control[] { lbLE_ME },
-                new Control[] { lbLE_ED }, new Control[] { lbLE_EDM });
+            InitRows(0, s.Width, h_NAME, new Control[] { lbLE_ATID, lbLE_ATID1 }, new Control[] { lbLE_MEC }, new Control[] { lbLE_ME },
+                new Control[] { lbLE_ED });
+            lbLE_EDM.SetBounds(0, 4 * h_NAME, s.Width, _dl - top - 4 * h_NAME);
 
             btTE_HO.Text = ATmessages.ATBHO;
             btTE_ME.Text = ATmessages.ATBME;
@@ -579,14 +579,14 @@ namespace Athletics
             lbPV_RESULT.Text = ATmessages.PoleHeightLabel;
             lbPV_CENTRER.Text = lbPV_HEIGHT.Text = pNUL;
             txPV_ATID.Text = txPV_OFFSET.Text = txPV_VIEW.Text = pNUL;
-            InitRows(0, s.Width, h, new Control[] { lbPV_ATID, txPV_ATID }, new Control[] { lbPV_OFFSET, txPV_OFFSET },
-                new Control[] { lbPV_CENTRE, lbPV_CENTRER }, new Control[] { lbPV_RESULT, lbPV_HEIGHT });
+            InitRows(0, s.Width, h_NAME + 4, new Control[] { lbPV_ATID, txPV_ATID }, new Control[] { lbPV_OFFSET, txPV_OFFSET },
+                new Control[] { lbPV_CENTRE, lbPV_CENTRER }, new Control[] { lbPV_RESULT });
+            lbPV_HEIGHT.SetBounds(0, 4 * (h_NAME + 4), s.Width, _dl - top - 4 * (h_NAME + 4));
             txPV_VIEW.SetBounds(0, 0, s.Width, _dl - top);
             lbPV_P2_ORC.Text = ATmessages.OrientationAngleLabel;
             lbPV_P2_CORC.Text = ATmessages.ControlOrientationLabel;
             lbPV_P2_ORM.Text = lbPV_P2_CORM.Text = pNUL;
-            InitRows(0, s.Width, h, new Control[] { lbPV_P2_ORC }, new Control[] { lbPV_P2_ORM },
-                new Control[] { lbPV_P2_CORC }, new Control[] { lbPV_P2_CORM });
+            InitOrientation(s, lbPV_P2_ORC, lbPV_P2_ORM, lbPV_P2_CORC, lbPV_P2_CORM);
             btPV_HO.Text = ATmessages.ATBHO;
             btPV_ST.Text = ATmessages.ATBST;
             btPV_NE.Text = ATmessages.ATBNE;
@@ -596,6 +596,19 @@ namespace Athletics
             btPV_OR.Bounds = btPV_ST.Bounds;
             btPV_OR.Visible = btPV_NE.Visible = false;
             panPV_P1.BringToFront();
+        }
+
+        /// <summary>
+        /// Orientation control page: caption, stored angle, caption, live angle; the angles are
+        /// shown in a large font.
+        /// </summary>
+        private void InitOrientation(Size s, Label ori, Label oriValue, Label control, Label controlValue)
+        {
+            int big = (_dl - _hl - h_LINE - h_NAME - 2 - 2 * h_NAME) / 2;
+            ori.SetBounds(0, 0, s.Width, h_NAME);
+            oriValue.SetBounds(0, h_NAME, s.Width, big);
+            control.SetBounds(0, h_NAME + big, s.Width, h_NAME);
+            controlValue.SetBounds(0, 2 * h_NAME + big, s.Width, big);
         }
 
         private void InitInfo(Size s)
