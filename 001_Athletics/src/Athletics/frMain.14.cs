@@ -454,7 +454,7 @@ namespace Athletics
             if (a.e_data == 1 && a.s_data == 1)
             {
                 Event_S = false;
-                SendResult(ref Foul_S, ATmessages.FoulAlreadySentMessage, ATmessages.FoulSend);
+                SendResult(ref Foul_S, ATmessages.FoulAlreadySentMessage);
             }
             Set_ATHLET();
         }
@@ -479,12 +479,12 @@ namespace Athletics
                 if (r.v_dist == -9999)
                 {
                     Event_S = false;
-                    SendResult(ref Foul_S, ATmessages.FoulAlreadySentMessage, ATmessages.FoulSend);
+                    SendResult(ref Foul_S, ATmessages.FoulAlreadySentMessage);
                 }
                 else
                 {
                     Foul_S = false;
-                    SendResult(ref Event_S, ATmessages.AT521, ATmessages.EventSend);
+                    SendResult(ref Event_S, ATmessages.AT521);
                 }
             }
             btTE_ST.Enabled = false;
@@ -494,9 +494,9 @@ namespace Athletics
 
         /// <summary>
         /// Sends the result to the open ports, or asks through the information panel when it has
-        /// already been sent (sent is Event_S or Foul_S).
+        /// already been sent (sent is Event_S or Foul_S; the caller clears the other flag).
         /// </summary>
-        private void SendResult(ref bool sent, string already, string sendText)
+        private void SendResult(ref bool sent, string already)
         {
             if (sent)
             {
@@ -504,35 +504,8 @@ namespace Athletics
                 return;
             }
             sent = true;
-            lbTE_ED.Text = ATmessages.EventD + sendText;
-            if (SP2.IsOpen)
-            {
-                try
-                {
-                    SP2.Write(SendData());
-                }
-                catch
-                {
-                    if (Port == "1")
-                    {
-                        Chyba(ATmessages.ATERR04);
-                    }
-                }
-            }
-            if (SP_BT.IsOpen)
-            {
-                try
-                {
-                    SP_BT.Write(SendData());
-                }
-                catch
-                {
-                    if (Port == "4")
-                    {
-                        Chyba(ATmessages.ATERR05);
-                    }
-                }
-            }
+            // The send itself is the one the information panel's Yes makes.
+            btI_YE_Click(this, EventArgs.Empty);
         }
 
         private void btTE_OR_Click(object sender, EventArgs e)
