@@ -133,10 +133,17 @@ public class JobsTests : IDisposable
         Measure("btHF_M1", "100.0000 100.0000 10.000");
         Measure("btHF_M2", "70.4833 100.0000 11.180");
         app.Click("btHF_ST");
+        Measure("btHF_C", "100.0000 100.0000 10.500");
+        Assert.StartsWith(ATmessages.AT603, app.Text("lbHF_C_M"));
+        Assert.Equal(0.5, Number(app.Text("lbHF_C_M").Substring(ATmessages.AT603.Length)), 3);
         app.Click("btHF_DO");
         Assert.Equal("panTE_Meas", app.Front);
         Measure("btTE_ME", "100.0000 100.0000 60.000");
         Assert.Equal("50.00 m", app.Text("lbTE_EDM").Trim());
+        app.Click("btTE_UP");
+        app.Click("btHSLDFL");
+        Assert.Equal("panHF_Last", app.Front);
+        Assert.StartsWith(ATmessages.AT569 + "Hz: 70.4833g", app.Text("lbHFL_M2_M"));
     }
 
     [Fact]
@@ -190,6 +197,8 @@ public class JobsTests : IDisposable
         Assert.Equal(3, Frm.a.D.round);
         Assert.Equal(1, Frm.a.e_data);
         Assert.NotEqual(before, app.Text("btP2WE"));
+        app.Click("btO_DF");
+        Assert.Equal(1.25, Frm.a.D.d_kon, 6);
     }
 
     [Fact]
@@ -391,6 +400,13 @@ public class JobsTests : IDisposable
         app.Click("btPV_P2");
         Assert.Contains("31", app.Text("txPV_VIEW"));
         Assert.Contains(app.Text("lbPV_HEIGHT").Trim(), app.Text("txPV_VIEW"));
+        st.Add("100.0100 100.0000 0");
+        app.Click("btPV_OR", 0);
+        Assert.True(app.Until(() => app.Text("lbPV_P2_CORM") != ""));
+        Assert.Equal("Hz:100.0100g", app.Text("lbPV_P2_CORM"));
+        app.Click("btPV_OR");
+        app.Click("btPV_NE");
+        Assert.Equal("", app.Text("txPV_VIEW"));
     }
 }
 
