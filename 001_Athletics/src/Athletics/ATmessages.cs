@@ -471,8 +471,8 @@ namespace Athletics
                     switch(sSLang[0].ToUpper().Trim())
                     {
                         // Keys from here to EVENTD match the field names in uppercase. The keys
-                        // that follow use AT-numbered codes, so the field name alone does not tell
-                        // the key.
+                        // that follow use AT-numbered codes: a field the program reads by its code
+                        // has that code as its name; the others keep a descriptive name.
                         case "ATCAPT":
                             ATCAPT = sSLang[1].Trim();
                             break;
