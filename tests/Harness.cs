@@ -83,7 +83,7 @@ public sealed class App : IDisposable
     {
         closer.Tick += delegate
         {
-            foreach (Form f in new List<Form>(Application.OpenForms.Count > 0 ? Enumerate() : new Form[0]))
+            foreach (Form f in new List<Form>(Enumerate()))
             {
                 if (f.GetType().Name != "MessageBoxForm") continue;
                 FieldInfo t = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);

@@ -97,7 +97,7 @@ public class JobsTests : IDisposable
         Assert.StartsWith(ATmessages.CalculatedRadiusMessage, r);
         double radius = Number(r.Substring(ATmessages.CalculatedRadiusMessage.Length));
         Assert.Equal(1.25, radius, 3);
-        Assert.Equal(radius, Frm.a.S.a_kon, 4);
+        Assert.Equal(radius, frMain.a.S.a_kon, 4);
         app.Click("btTF_DO");
         Measure("btTE_ME", "100.0000 100.0000 60.000");
         Assert.Equal(50 - radius, Number(app.Text("lbTE_EDM")), 1);
@@ -193,12 +193,12 @@ public class JobsTests : IDisposable
         app.Click("btO_ST");
         app.Dispose();
         Start();
-        Assert.Equal(1.5, Frm.a.D.d_kon, 6);
-        Assert.Equal(3, Frm.a.D.round);
-        Assert.Equal(1, Frm.a.e_data);
+        Assert.Equal(1.5, frMain.a.D.d_kon, 6);
+        Assert.Equal(3, frMain.a.D.round);
+        Assert.Equal(1, frMain.a.e_data);
         Assert.NotEqual(before, app.Text("btP2WE"));
         app.Click("btO_DF");
-        Assert.Equal(1.25, Frm.a.D.d_kon, 6);
+        Assert.Equal(1.25, frMain.a.D.d_kon, 6);
     }
 
     [Fact]
@@ -358,9 +358,9 @@ public class JobsTests : IDisposable
         app.Click("btTE");
         app.Click("btJA");
         app.Click("btTSFL");
-        Assert.Equal(3.0, Frm.a.J.a_kon);
+        Assert.Equal(3.0, frMain.a.J.a_kon);
         app.Click("btTSLDCP");
-        Assert.Equal(8.0, Frm.a.J.a_kon);
+        Assert.Equal(8.0, frMain.a.J.a_kon);
     }
 
     [Fact]
@@ -408,9 +408,4 @@ public class JobsTests : IDisposable
         app.Click("btPV_NE");
         Assert.Equal("", app.Text("txPV_VIEW"));
     }
-}
-
-static class Frm
-{
-    public static Atletika a { get { return frMain.a; } }
 }

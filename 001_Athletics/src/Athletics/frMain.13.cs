@@ -47,13 +47,13 @@ namespace Athletics
             {
                 int nb = 0;
                 foreach (Control c in rows[r]) if (c is Button) nb++;
+                bool narrow = nb == 1 && rows[r].Length > 1;
                 int left = 0;
-                int rest = width;
-                int cells = rows[r].Length;
-                if (nb == 1 && cells > 1) { rest -= w_BUTT_Z; cells--; }
+                int rest = narrow ? width - w_BUTT_Z : width;
+                int cells = narrow ? rows[r].Length - 1 : rows[r].Length;
                 foreach (Control c in rows[r])
                 {
-                    int w = (nb == 1 && rows[r].Length > 1 && c is Button) ? w_BUTT_Z : rest / cells;
+                    int w = (narrow && c is Button) ? w_BUTT_Z : rest / cells;
                     if (c != null) c.SetBounds(left, top + r * h, w, h);
                     left += w;
                 }
@@ -249,11 +249,13 @@ namespace Athletics
             InitRows(0, s.Width, h,
                 new Control[] { lbO_P3_DE, btO_P3_D1, btO_P3_D2, btO_P3_D3, btO_P3_D4, btO_P3_D5 },
                 new Control[] { lbO_P3_US, btO_P3_U1, btO_P3_U2, btO_P3_U3, btO_P3_U4, btO_P3_U5 },
-                new Control[] { lbO_P3_R, tkbO_P3_R, tkbO_P3_R, lbO_P3_RV },
-                new Control[] { lbO_P3_G, tkbO_P3_G, tkbO_P3_G, lbO_P3_GV },
-                new Control[] { lbO_P3_B, tkbO_P3_B, tkbO_P3_B, lbO_P3_BV });
-            tkbO_P3_R.Width = tkbO_P3_G.Width = tkbO_P3_B.Width = s.Width / 2;
-            tkbO_P3_R.Left = tkbO_P3_G.Left = tkbO_P3_B.Left = s.Width / 4;
+                new Control[] { lbO_P3_R, null, null, lbO_P3_RV },
+                new Control[] { lbO_P3_G, null, null, lbO_P3_GV },
+                new Control[] { lbO_P3_B, null, null, lbO_P3_BV });
+            // Each slider spans the two middle columns of its row (rows 3 to 5).
+            tkbO_P3_R.SetBounds(s.Width / 4, 2 * h, s.Width / 2, h);
+            tkbO_P3_G.SetBounds(s.Width / 4, 3 * h, s.Width / 2, h);
+            tkbO_P3_B.SetBounds(s.Width / 4, 4 * h, s.Width / 2, h);
 
             btO_HO.Text = ATmessages.ATBHO;
             btO_ST.Text = ATmessages.ATBST;
@@ -529,7 +531,7 @@ namespace Athletics
             lbTE_P4_ORC.Text = ATmessages.OrientationAngleLabel;
             lbTE_P4_CORC.Text = ATmessages.ControlOrientationLabel;
             lbTE_P4_ORM.Text = lbTE_P4_CORM.Text = pNUL;
-            InitOrientation(s, lbTE_P4_ORC, lbTE_P4_ORM, lbTE_P4_CORC, lbTE_P4_CORM);
+            InitOrientation(s, _dl - top, lbTE_P4_ORC, lbTE_P4_ORM, lbTE_P4_CORC, lbTE_P4_CORM);
 
             panTE_P5.Controls.AddRange(new Control[] { lbLE_ATID, lbLE_MEC });
             lbLE_ATID.Text = ATmessages.AthleteIdLabel;
@@ -572,7 +574,6 @@ namespace Athletics
             {
                 p.SetBounds(0, top, s.Width, _dl - top);
             }
-            int h = (_dl - top) / 5;
             lbPV_ATID.Text = ATmessages.AthleteIdLabel;
             lbPV_OFFSET.Text = ATmessages.PoleOffsetLabel;
             lbPV_CENTRE.Text = ATmessages.PoleCentreLabel;
@@ -586,7 +587,7 @@ namespace Athletics
             lbPV_P2_ORC.Text = ATmessages.OrientationAngleLabel;
             lbPV_P2_CORC.Text = ATmessages.ControlOrientationLabel;
             lbPV_P2_ORM.Text = lbPV_P2_CORM.Text = pNUL;
-            InitOrientation(s, lbPV_P2_ORC, lbPV_P2_ORM, lbPV_P2_CORC, lbPV_P2_CORM);
+            InitOrientation(s, _dl - top, lbPV_P2_ORC, lbPV_P2_ORM, lbPV_P2_CORC, lbPV_P2_CORM);
             btPV_HO.Text = ATmessages.ATBHO;
             btPV_ST.Text = ATmessages.ATBST;
             btPV_NE.Text = ATmessages.ATBNE;
@@ -602,9 +603,9 @@ namespace Athletics
         /// Orientation control page: caption, stored angle, caption, live angle; the angles are
         /// shown in a large font.
         /// </summary>
-        private void InitOrientation(Size s, Label ori, Label oriValue, Label control, Label controlValue)
+        private void InitOrientation(Size s, int height, Label ori, Label oriValue, Label control, Label controlValue)
         {
-            int big = (_dl - _hl - h_LINE - h_NAME - 2 - 2 * h_NAME) / 2;
+            int big = (height - 2 * h_NAME) / 2;
             ori.SetBounds(0, 0, s.Width, h_NAME);
             oriValue.SetBounds(0, h_NAME, s.Width, big);
             control.SetBounds(0, h_NAME + big, s.Width, h_NAME);

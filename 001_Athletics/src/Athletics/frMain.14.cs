@@ -135,7 +135,6 @@ namespace Athletics
             Obecne.RegWork.SetRegisterPoint(D, "CenterP", r.c_p);
             SetEvent(r);
             SaveLog_CP(ref r, n, D);
-            SetEvent(r);
         }
 
         /// <summary>
@@ -150,7 +149,7 @@ namespace Athletics
             Return_Name(out r, ref n, ref D);
             NO_Kruznice K;
             Rail_Variable.Init_NO_Kruznice(out K);
-            K.u.kp = K.u.vb = K.so = K.bo = Bod(p_null);
+            K.u.vb = K.so = Bod(p_null);
             K.u.zp = Bod(r.cr1_p);
             K.bo = Bod(r.cr2_p);
             K.u.kp = Bod(r.cr3_p);
@@ -179,7 +178,6 @@ namespace Athletics
             lbTF_R.Text = ATmessages.CalculatedRadiusMessage + b + ATmessages.AT577;
             SetEvent(r);
             SaveLog_TFL(ref r, n, D);
-            SetEvent(r);
         }
 
         /// <summary>
@@ -200,7 +198,6 @@ namespace Athletics
             Obecne.RegWork.SetRegisterPoint(D, "P2P", r.l_p);
             SetEvent(r);
             SaveLog_HFL(ref r, n, D);
-            SetEvent(r);
         }
 
         /// <summary>
@@ -402,12 +399,12 @@ namespace Athletics
         #endregion
 
         #region "SOUTĚŽ"
+        /// <summary>
+        /// Same as "Measure Competition" on the jumps' set-up panel.
+        /// </summary>
         private void btTSMC_Click(object sender, EventArgs e)
         {
-            txTE_ATID.Text = pNUL;
-            lbTE_ME.Text = pNUL;
-            lbTE_EDM.Text = pNUL;
-            Meas_COMP_Panel();
+            btHSMC_Click(sender, e);
         }
 
         /// <summary>
