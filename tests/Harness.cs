@@ -135,6 +135,17 @@ public sealed class App : IDisposable
         Pump(ms);
     }
 
+    /// <summary>Types into a control as the keyboard would: key down, character, key up ("\r" is Enter).</summary>
+    public void Type(string control, string keys)
+    {
+        Control c = Get<Control>(control);
+        c.Focus();
+        MethodInfo wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic);
+        foreach (char k in keys)
+            foreach (int msg in new[] { 0x100, 0x102, 0x101 })
+                wndProc.Invoke(c, new object[] { Message.Create(c.Handle, msg, (IntPtr)(msg == 0x102 ? k : char.ToUpper(k)), IntPtr.Zero) });
+    }
+
     public object Call(string method, params object[] args)
     {
         return typeof(frMain).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Form, args);

@@ -408,4 +408,150 @@ public class JobsTests : IDisposable
         app.Click("btPV_NE");
         Assert.Equal("", app.Text("txPV_VIEW"));
     }
+    [Fact]
+    public void EachNewAttemptIsSentByItsOwnStoreAndOnlyARepeatAsks()
+    {
+        Start();
+        DiscusCentre();
+        Measure("btTE_ME", "100.0000 100.0000 60.000");
+        app.Click("btTE_ST", 600);
+        Measure("btTE_ME", "100.0000 100.0000 55.000");
+        Assert.Equal(ATmessages.EventD, app.Text("lbTE_ED"));
+        app.Click("btTE_ST", 600);
+        Assert.Equal("\u000248.75\u0003\u000243.75\u0003", st.Received("COM1"));
+        app.Click("btTE_ST");
+        Assert.Equal("panInfo", app.Front);
+        Assert.Equal(ATmessages.AT521, app.Text("lbIN_1"));
+    }
+
+    [Fact]
+    public void EnterInTheAthleteIdBoxesKeepsTheIdOnOneLine()
+    {
+        Start();
+        DiscusCentre();
+        st.Add("100.0000 100.0000 60.000");
+        app.Type("txTE_ATID", "123\r");
+        app.Pump(1200);
+        Assert.Equal("48.75 m", app.Text("lbTE_EDM").Trim());
+        Assert.Equal("123", app.Text("txTE_ATID"));
+        app.Click("btPV");
+        app.Click("btPSBP");
+        Measure("btPBP_1", "92.0833 100.0000 20.156");
+        Measure("btPBP_2", "107.9167 100.0000 20.156");
+        app.Click("btPBP_ST");
+        app.Click("btPBP_DO");
+        app.Call("StopMeasTS");
+        app.Type("txPV_ATID", "304\r");
+        app.Pump(300);
+        Assert.Equal("304", app.Text("txPV_ATID"));
+        Assert.True(app.Get<TextBox>("txPV_OFFSET").Focused);
+    }
+
+    [Fact]
+    public void AnEventOffersItsCompetitionOnlyOnceItsOwnDefinitionIsThere()
+    {
+        Start();
+        app.Click("btTE");
+        app.Click("btHA");
+        app.Click("btTSCP");
+        Measure("btTC_M", "100.0000 100.0000 10.000");
+        app.Click("btTC_ST");
+        app.Click("btTC_DO");
+        app.Click("btTE_UP");
+        app.Click("btJA");
+        Assert.False(app.Get<Button>("btTSMC").Enabled);
+        app.Click("btHA");
+        Assert.True(app.Get<Button>("btTSMC").Enabled);
+        app.Click("btLJ");
+        Assert.False(app.Get<Button>("btHSMC").Enabled);
+    }
+
+    [Fact]
+    public void LastDefinitionAfterAnAbandonedRemeasureMeasuresFromTheStoredOne()
+    {
+        Start();
+        DiscusCentre();
+        app.Click("btTE_UP");
+        app.Click("btTSCP");
+        app.Click("btTC_UP");
+        app.Click("btTSLDCP");
+        app.Click("btTCL_DO");
+        Measure("btTE_ME", "100.0000 100.0000 60.000");
+        Assert.Equal("48.75 m", app.Text("lbTE_EDM").Trim());
+        app.Click("btTE_UP");
+        app.Click("btT_UP");
+        app.Click("btHJ");
+        app.Click("btLJ");
+        app.Click("btHSFL");
+        Measure("btHF_M1", "100.0000 100.0000 10.000");
+        Measure("btHF_M2", "70.4833 100.0000 11.180");
+        app.Click("btHF_ST");
+        app.Click("btHF_DO");
+        app.Click("btTE_UP");
+        app.Click("btHSFL");
+        app.Click("btHF_UP");
+        app.Click("btHSLDFL");
+        app.Click("btHFL_DO");
+        Measure("btTE_ME", "100.0000 100.0000 60.000");
+        Assert.Equal("50.00 m", app.Text("lbTE_EDM").Trim());
+    }
+
+    [Fact]
+    public void EscapeFromTheGroundPlaneLeavesNoCompetitionWithoutBasePoints()
+    {
+        Start();
+        app.Click("btPV");
+        app.Click("btPSBP");
+        Measure("btPBP_1", "92.0833 100.0000 20.156");
+        Measure("btPBP_2", "107.9167 100.0000 20.156");
+        app.Click("btPBP_ST");
+        app.Click("btPBP_DO");
+        app.Call("StopMeasTS");
+        app.Click("btPV_UP");
+        Assert.True(app.Get<Button>("btPSMC").Enabled);
+        app.Click("btPSGP");
+        app.Click("btP_PRESC");
+        Assert.False(app.Get<Button>("btPSMC").Enabled);
+    }
+
+    [Fact]
+    public void StoreAfterClearLogsNoClearedReadings()
+    {
+        Start();
+        DiscusCentre();
+        app.Click("btTE_P2");
+        Measure("btCOP_BE1", "100.0000 100.0000 30.000");
+        app.Click("btTE_CL");
+        app.Click("btTE_ST");
+        string log = File.ReadAllText(Directory.GetFiles(App.LogDir, "Discus_*.txt")[0]);
+        Assert.Contains(ATmessages.AT610, log);
+        Assert.DoesNotContain("-9999", log);
+    }
+
+    [Fact]
+    public void RemeasuringABasePointAfterASwapKeepsTheLineShiftedOnce()
+    {
+        Start();
+        app.Click("btPV");
+        app.Click("btPSGP");
+        app.Get<TextBox>("txP_PRHE").Text = "1.500";
+        app.Click("btP_PROK");
+        Measure("btPGP_P1", "90.0000 100.6366 20.000");
+        Measure("btPGP_P2", "100.0000 100.6366 20.000");
+        Measure("btPGP_P3", "110.0000 100.6366 20.000");
+        app.Click("btPGP_ST");
+        app.Click("btPGP_DO");
+        app.Get<TextBox>("txPBP_OF").Text = "0.400";
+        Measure("btPBP_1", "107.9167 100.0000 20.156");
+        Measure("btPBP_2", "92.0833 100.0000 20.156");
+        Measure("btPBP_1", "107.9167 100.0000 20.156");
+        app.Click("btPBP_ST");
+        app.Click("btPBP_DO");
+        st.Add("97.5000 91.2000 0");
+        app.Click("btPV_P1", 0);
+        Assert.True(app.Until(() => app.Text("lbPV_HEIGHT") != ""));
+        Assert.Equal(4.428, Number(app.Text("lbPV_HEIGHT")), 3);
+        Assert.Equal("2.5000", app.Text("lbPV_CENTRER"));
+        app.Call("StopMeasTS");
+    }
 }

@@ -121,6 +121,7 @@ namespace Athletics
             btTSLDFL.Text = ATmessages.LastFL1;
             btTSMC.Text = ATmessages.MeasEV;
             btTSMC.Enabled = false;
+            btTSMC.EnabledChanged += delegate { competition[a.disc] = btTSMC.Enabled; };
             btTS_HO.Text = ATmessages.ATBHO;
             btTS_UP.Text = ATmessages.ATBUP;
             InitRows(_hl + h_LINE + 4, s.Width, h_BUTT + 4, new Control[] { btTSCP }, new Control[] { btTSLDCP },
@@ -135,6 +136,7 @@ namespace Athletics
             btHSLDFL.Text = ATmessages.LastFL1;
             btHSMC.Text = ATmessages.MeasEV;
             btHSMC.Enabled = false;
+            btHSMC.EnabledChanged += delegate { competition[a.disc] = btHSMC.Enabled; };
             btHS_HO.Text = ATmessages.ATBHO;
             btHS_UP.Text = ATmessages.ATBUP;
             InitMenu(s, btHSFL, btHSLDFL, btHSMC);
@@ -523,8 +525,9 @@ namespace Athletics
             lbSEC_LE_L.Text = lbSEC_RI_L.Text = lbSEC_LE_P.Text = lbSEC_RI_P.Text = lbSEC_RES.Text = pNUL;
             InitRows(0, s.Width, h, new Control[] { lbSEC_BL_C, lbSEC_LE_C, lbSEC_DA_C, lbSEC_RI_C },
                 new Control[] { lbSEC_LI_C, btSEC_LE_L, txSEC_DA, btSEC_RI_L }, new Control[] { null, lbSEC_LE_L, null, lbSEC_RI_L },
-                new Control[] { lbSEC_PO_C, btSEC_LE_P, btSEC_CA, btSEC_RI_P }, new Control[] { null, lbSEC_LE_P, null, lbSEC_RI_P },
-                new Control[] { lbSEC_RES });
+                new Control[] { lbSEC_PO_C, btSEC_LE_P, btSEC_CA, btSEC_RI_P }, new Control[] { null, lbSEC_LE_P, null, lbSEC_RI_P });
+            // The result, in a large font, takes the rest of the page.
+            lbSEC_RES.SetBounds(0, 5 * h, s.Width, _dl - top - 5 * h);
 
             txVI_MEAS.SetBounds(0, 0, s.Width, _dl - top);
 

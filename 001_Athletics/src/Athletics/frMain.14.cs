@@ -47,6 +47,7 @@ namespace Athletics
         private void SelectThrow(string disc, string name, string attemp)
         {
             a.disc = disc;
+            btTSMC.Enabled = CompetitionOffered(disc);
             lbT_Set.Text = name;
             lbTC_Meas.Text = name + pMPM + ATmessages.MeasCP;
             lbTC_Last.Text = name + pMPM + ATmessages.LastCP1;
@@ -60,6 +61,7 @@ namespace Athletics
         private void SelectJump(string disc, string name, string attemp)
         {
             a.disc = disc;
+            btHSMC.Enabled = CompetitionOffered(disc);
             lbH_Set.Text = name;
             lbHF_Meas.Text = name + pMPM + ATmessages.MeasFL;
             lbHF_Last.Text = name + pMPM + ATmessages.LastFL1;
@@ -232,7 +234,8 @@ namespace Athletics
         }
 
         /// <summary>
-        /// Clears the circle (throws) or the take-off line (jumps) before it is measured again.
+        /// Clears the circle (throws) or the take-off line (jumps) before it is measured again. The
+        /// points stay: "Last Def." measures from them until a new definition is stored.
         /// </summary>
         private void Del_FL()
         {
@@ -243,7 +246,6 @@ namespace Athletics
             if (a.disc == "L" || a.disc == "T")
             {
                 r.o_m = r.c_m = r.l_m = m_null;
-                r.c_p = r.l_p = p_null;
                 lbHF_O_M.Text = lbHF_C_M.Text = pNUL;
                 lbHF_M1_M.Text = ATmessages.AT568;
                 lbHF_M2_M.Text = ATmessages.AT569;
@@ -251,7 +253,6 @@ namespace Athletics
             else
             {
                 r.o_cr_m = r.cr1_m = r.cr2_m = r.cr3_m = m_null;
-                r.cr1_p = r.cr2_p = r.cr3_p = r.c_cr_p = p_null;
                 lbTF_O_M.Text = lbTF_R.Text = pNUL;
                 lbTF_M1_M.Text = ATmessages.AT568;
                 lbTF_M2_M.Text = ATmessages.AT569;
@@ -275,6 +276,7 @@ namespace Athletics
             a.P.c_m = a.P.l_m = m_null;
             a.P.c_p = a.P.l_p = p_null;
             uSTRED = 0;
+            btPSMC.Enabled = false;
             lbPBP_1M.Text = ATmessages.AT568;
             lbPBP_2M.Text = ATmessages.AT569;
         }
@@ -306,6 +308,18 @@ namespace Athletics
         #endregion
 
         #region "STAV PANELŮ"
+        /// <summary>
+        /// Events whose "Measure Competition" was last left enabled (btTSMC and btHSMC serve all
+        /// events of their panel): kept as the buttons change, read when an event is chosen.
+        /// </summary>
+        private readonly System.Collections.Generic.Dictionary<string, bool> competition = new System.Collections.Generic.Dictionary<string, bool>();
+
+        private bool CompetitionOffered(string disc)
+        {
+            bool ok;
+            return competition.TryGetValue(disc, out ok) && ok;
+        }
+
         /// <summary>
         /// "Measure Competition" is enabled once the centre (kind 0) or the circle (kind 1) is done.
         /// </summary>
@@ -417,7 +431,6 @@ namespace Athletics
             string D = pNUL;
             Return_Name(out r, ref n, ref D);
             r.o_m = r.c_m = m_null;
-            r.c_p = p_null;
             SetEvent(r);
             lbTC_O_HZ.Text = lbTC_M_ME.Text = lbTC_C_ME.Text = lbTC_C_ED.Text = pNUL;
             btTC_O.Enabled = btTC_M.Enabled = true;
@@ -433,6 +446,9 @@ namespace Athletics
         {
             lbTE_ME.Text = pNUL;
             lbTE_EDM.Text = pNUL;
+            // A new attempt has not been sent yet.
+            Event_S = false;
+            lbTE_ED.Text = ATmessages.EventD;
             btTE_ST.Enabled = false;
             Work_STOP_START(btTE_ME);
             KamData = "EM";
@@ -533,7 +549,7 @@ namespace Athletics
         }
 
         /// <summary>
-        /// Clears page 2 (control points) or page 3 (sector) and their stored values.
+        /// Clears page 2 (control points) or page 3 (sector) and their stored values and readings.
         /// </summary>
         private void btTE_CL_Click(object sender, EventArgs e)
         {
@@ -546,6 +562,11 @@ namespace Athletics
                 foreach (string k in new string[] { "KO1D_B", "KO1D_A", "KO1D_T", "KO2D_B", "KO2D_A", "KO2D_T", "KO3D_B", "KO3D_A", "KO3D_T" })
                 {
                     Obecne.RegWork.SetRegister(D, k, s_null);
+                }
+                // The comparison log (SaveLog_COP) decides from the stored readings.
+                foreach (string k in new string[] { "KO1M_B", "KO1M_A", "KO2M_B", "KO2M_A", "KO3M_B", "KO3M_A" })
+                {
+                    Obecne.RegWork.SetRegisterMeas_d(D, k, md_null);
                 }
                 InitTE_P2(ref r, D);
             }

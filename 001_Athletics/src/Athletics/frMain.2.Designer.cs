@@ -577,7 +577,7 @@ namespace Athletics
                 );
             this.txTE_ATID.Location = new System.Drawing.Point(55, 10);
             this.txTE_ATID.MaxLength = 8;
-            this.txTE_ATID.Multiline = true;
+            this.txTE_ATID.Multiline = false;
             this.txTE_ATID.Name = "txTE_ATID";
             this.txTE_ATID.Size = new System.Drawing.Size(91, 16);
             this.txTE_ATID.TabIndex = 37;
@@ -749,7 +749,7 @@ namespace Athletics
                 );
             this.txPV_ATID.Location = new System.Drawing.Point(209, 9);
             this.txPV_ATID.MaxLength = 8;
-            this.txPV_ATID.Multiline = true;
+            this.txPV_ATID.Multiline = false;
             this.txPV_ATID.Name = "txPV_ATID";
             this.txPV_ATID.Size = new System.Drawing.Size(91, 16);
             this.txPV_ATID.TabIndex = 37;

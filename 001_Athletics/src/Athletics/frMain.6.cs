@@ -601,18 +601,26 @@ namespace Athletics
             m.Sv = 0;
             m.Cv = 0;
             m.uj = 63.66197723675813;
+            // The reading goes to its own button's slot; both ends are then computed afresh from
+            // their readings, so an earlier swap or offset is not applied twice.
             if (T == 1)
             {
                 a.P.c_m = ret_meas(sHz, sD, sVz);
+            }
+            else
+            {
+                a.P.l_m = ret_meas(sHz, sD, sVz);
+            }
+            if (IsMeas(a.P.c_m))
+            {
                 m.Hz = a.P.c_m.Hz;
                 m.d = a.P.c_m.d;
                 m.Vz = a.P.c_m.Vz;
                 GarlaLor.GeoCalc.Rajon3D(pA, pST, 0, m, ref pBw, false);
                 a.P.c_p = in_point3D_AT(pBw);
             }
-            else if (T == 2)
+            if (IsMeas(a.P.l_m))
             {
-                a.P.l_m = ret_meas(sHz, sD, sVz);
                 m.Hz = a.P.l_m.Hz;
                 m.d = a.P.l_m.d;
                 m.Vz = a.P.l_m.Vz;
@@ -627,8 +635,8 @@ namespace Athletics
                 ppB = in_pointAT_POINT(a.P.l_p);
                 ppy = in_pointAT_POINT(ST);
                 // BodDoPrimkyZ reports which side of the line c_p→l_p the station lies on. KdePoz
-                // == -1 means the other side, so points, measurements and their Hz readings are
-                // swapped together. After the swap the station always lies on the same side, and
+                // == -1 means the other side, so the points are swapped (the readings stay with
+                // their buttons). After the swap the station always lies on the same side, and
                 // the offset directions below stay consistent.
                 GarlaLor.GeoCalc.BodDoPrimkyZ(ppA, ppB, ppy, ref V, ref p2);
                 if (V.KdePoz == -1)
@@ -640,9 +648,6 @@ namespace Athletics
                     ppx = a.P.c_p;
                     a.P.c_p = a.P.l_p;
                     a.P.l_p = ppx;
-                    star = a.P.c_m;
-                    a.P.c_m = a.P.l_m;
-                    a.P.l_m = star;
                 }
                 if (txPBP_OF.Text != pNUL)
                 {
@@ -692,11 +697,11 @@ namespace Athletics
                 Tr.c = V3.DelBod;
                 GarlaLor.GeoCalc.Troj(ref Tr);
                 // Tr.gama is in radians, and multiplying by Ro turns it into the instrument's
-                // angle unit. Adding it to the first end's Hz gives the horizontal direction to
-                // the midpoint. Uhel then folds that sum back into the valid angle range.
+                // angle unit. Adding it to the direction of the (shifted) first end gives the
+                // horizontal direction to the midpoint. Uhel then folds that sum back into the
+                // valid angle range.
                 double gama = Tr.gama * GarlaLor.GeoCalc.Ro;
-                star = a.P.c_m;
-                star.Hz = star.Hz + gama;
+                star.Hz = S.SmerPrim + gama;
 
                 star.Hz = GarlaLor.GeoCalc.Uhel(star.Hz, GarlaLor.GeoCalc.Ro);
                 // uSTRED holds the Hz direction to the base-line centre. WorkPV_ME later measures
