@@ -385,12 +385,7 @@ public class JobsTests : IDisposable
     {
         Start();
         frMain.a.o_log = 1;
-        app.Click("btPV");
-        app.Click("btPSBP");
-        Measure("btPBP_1", "92.0833 100.0000 20.156");
-        Measure("btPBP_2", "107.9167 100.0000 20.156");
-        app.Click("btPBP_ST");
-        app.Click("btPBP_DO");
+        PoleVaultBaseLine();
         app.Get<TextBox>("txPV_ATID").Text = "31";
         st.Add("100.0000 89.5896 0");
         app.Click("btPV_P1", 0);
@@ -434,6 +429,15 @@ public class JobsTests : IDisposable
         app.Pump(1200);
         Assert.Equal("48.75 m", app.Text("lbTE_EDM").Trim());
         Assert.Equal("123", app.Text("txTE_ATID"));
+        PoleVaultBaseLine();
+        app.Type("txPV_ATID", "304\r");
+        app.Pump(300);
+        Assert.Equal("304", app.Text("txPV_ATID"));
+        Assert.True(app.Get<TextBox>("txPV_OFFSET").Focused);
+    }
+
+    void PoleVaultBaseLine()
+    {
         app.Click("btPV");
         app.Click("btPSBP");
         Measure("btPBP_1", "92.0833 100.0000 20.156");
@@ -441,26 +445,17 @@ public class JobsTests : IDisposable
         app.Click("btPBP_ST");
         app.Click("btPBP_DO");
         app.Call("StopMeasTS");
-        app.Type("txPV_ATID", "304\r");
-        app.Pump(300);
-        Assert.Equal("304", app.Text("txPV_ATID"));
-        Assert.True(app.Get<TextBox>("txPV_OFFSET").Focused);
     }
 
     [Fact]
     public void AnEventOffersItsCompetitionOnlyOnceItsOwnDefinitionIsThere()
     {
         Start();
-        app.Click("btTE");
-        app.Click("btHA");
-        app.Click("btTSCP");
-        Measure("btTC_M", "100.0000 100.0000 10.000");
-        app.Click("btTC_ST");
-        app.Click("btTC_DO");
+        DiscusCentre();
         app.Click("btTE_UP");
         app.Click("btJA");
         Assert.False(app.Get<Button>("btTSMC").Enabled);
-        app.Click("btHA");
+        app.Click("btDI");
         Assert.True(app.Get<Button>("btTSMC").Enabled);
         app.Click("btLJ");
         Assert.False(app.Get<Button>("btHSMC").Enabled);
@@ -500,13 +495,7 @@ public class JobsTests : IDisposable
     public void EscapeFromTheGroundPlaneLeavesNoCompetitionWithoutBasePoints()
     {
         Start();
-        app.Click("btPV");
-        app.Click("btPSBP");
-        Measure("btPBP_1", "92.0833 100.0000 20.156");
-        Measure("btPBP_2", "107.9167 100.0000 20.156");
-        app.Click("btPBP_ST");
-        app.Click("btPBP_DO");
-        app.Call("StopMeasTS");
+        PoleVaultBaseLine();
         app.Click("btPV_UP");
         Assert.True(app.Get<Button>("btPSMC").Enabled);
         app.Click("btPSGP");
