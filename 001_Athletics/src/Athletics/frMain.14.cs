@@ -276,7 +276,7 @@ namespace Athletics
             a.P.c_m = a.P.l_m = m_null;
             a.P.c_p = a.P.l_p = p_null;
             uSTRED = 0;
-            btPSMC.Enabled = false;
+            PanSet_PV(false);
             lbPBP_1M.Text = ATmessages.AT568;
             lbPBP_2M.Text = ATmessages.AT569;
         }
