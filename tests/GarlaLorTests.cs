@@ -5,6 +5,14 @@ public class GarlaLorTests
 {
     static point P(double y, double x) { point p; p.Y = y; p.X = x; return p; }
 
+    /// <summary>The call's result, failing (not hanging) when it does not return within 5 s.</summary>
+    static double Returning(System.Func<double> call)
+    {
+        var run = System.Threading.Tasks.Task.Run(call);
+        Assert.True(run.Wait(5000), "no return");
+        return run.Result;
+    }
+
     static NO_Kruznice Circle()
     {
         NO_Kruznice K;
@@ -123,6 +131,7 @@ public class GarlaLorTests
         Assert.Equal(GeoCalc.PI / 2, GeoCalc.Rad_uhel(2.5 * GeoCalc.PI), 12);
         Assert.Equal(-0.2, GeoCalc.r_SmerDiff(0.1, 0.3), 12);
         Assert.Equal(0.2, GeoCalc.r_SmerDiff(0.1, 2 * GeoCalc.PI - 0.1), 12);
+        Assert.Equal(7 - 2 * GeoCalc.PI, Returning(() => GeoCalc.Uhel(7, 0)), 12);
     }
 
     [Fact]
@@ -164,6 +173,7 @@ public class GarlaLorTests
         S.StanLN = 1000; S.VysLN = 300; S.s1 = 5; S.s2 = -3; S.Rv = 10000;
         Assert.Equal(0, RailHeight.VR_Oblouk(ref S));
         Assert.Equal(40.0, S.tz, 9);
+        Assert.Equal(1000.0, S.StanVP, 9);
         Assert.Equal(299.8, S.VysZP, 9);
         Assert.Equal(299.88, S.VysKP, 9);
         RailHeight.Init_SklonParametr(out S);
@@ -254,5 +264,33 @@ public class GarlaLorTests
         Assert.Equal(100.0, K.R, 4);
         Assert.Equal(1165.364362, K.u.kp.Y, 4);
         Assert.Equal(924.319750, K.u.kp.X, 4);
+        K = Circle();
+        K.u.zp = P(1000, 1000); K.tau = 345.352091; K.t = 218.503986;
+        Assert.Equal(0, Rail_NO_Circle.NO_Kruznice_Vyp(ref K, ref me, 0));
+        Assert.Equal(254.647909, K.alfa, 5);
+        Assert.Equal(100.0, K.R, 4);
+        Assert.Equal(924.319750, K.u.kp.X, 4);
+    }
+
+    [Fact]
+    public void CentralAngleFromChordAndArcOrNoneWhenTheArcIsShorter()
+    {
+        Assert.Equal(1.0, Rail_NO_Pom.Vypocti_alfa(200 * System.Math.Sin(0.5), 100, 0), 6);
+        Assert.Equal(0.0, Returning(() => Rail_NO_Pom.Vypocti_alfa(12, 10, 0)));
+    }
+
+    static double Transition(string method, object[] args)
+    {
+        return (double)typeof(GeoCalc).Assembly.GetType("GarlaLor.Rail_KL_Pom").GetMethod(method).Invoke(null, args);
+    }
+
+    [Fact]
+    public void TransitionSeriesSolveForTheUnknownLengthOrRadius()
+    {
+        Assert.Equal(100.0, Transition("LP_Vyp_Xk", new object[] { 0.0, 500.0, 99.900046, 0.0 }), 4);
+        Assert.Equal(500.0, Transition("LP_Vyp_Xk", new object[] { 100.0, 0.0, 99.900046, 0.0 }), 2);
+        Assert.Equal(100.0, Transition("LP_Vyp_Yk", new object[] { 0.0, 500.0, 3.330953, 0.0 }), 4);
+        Assert.Equal(500.0, Transition("LP_Vyp_Yk", new object[] { 100.0, 0.0, 3.330953, 0.0 }), 2);
+        Assert.Equal(50.0, Transition("LP_Vyp_l", new object[] { 49.996875, 100.0, 500.0 }), 5);
     }
 }

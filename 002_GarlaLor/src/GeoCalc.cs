@@ -869,11 +869,13 @@ namespace GarlaLor
 
 		/// <summary>
 		/// Normalises an angle in unit j_u to [0, full circle). Values within geod_u_diff rad of 0
-		/// or of a full turn become 0.
+		/// or of a full turn become 0. A j_u of 0 means radians, as in the other routines.
 		/// </summary>
 		public static double Uhel(double Hodnota, double j_u)
 		{
 			double Ro = 2.0 * GeoCalc.PI;
+			if (j_u == 0)
+				j_u = 1;
 			Hodnota = Hodnota / j_u;
 			if (Hodnota < 0)
 			{

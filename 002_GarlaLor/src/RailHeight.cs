@@ -337,6 +337,8 @@ namespace GarlaLor
 			// yzt = t * |s1 - s2| / 1000 is twice the middle ordinate, i.e. 0.16 for the example
 			// above.
 			S.yzt = S.tz * System.Math.Abs((S.s1 - S.s2) / 1000);
+			// The curve's middle point lies below or above the intersection, at its station.
+			S.StanVP = S.StanLN;
 			S.VysVP = S.VysLN + S.yv;
 
 			S.StanZP = double.Parse(S.StanZP.ToString("0.000"));

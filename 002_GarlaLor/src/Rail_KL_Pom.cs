@@ -40,7 +40,7 @@ namespace GarlaLor
                 // result is returned.
                 Lk = Xk;
                 eps = 0.000001; // nastavenie hranice
-                while (load == -1)
+                while (true)
                 {//zbytočný cyklus služí na čo najkratší výpočet
                     load++;//zvýšime počítadlo
 
@@ -98,7 +98,7 @@ namespace GarlaLor
                 // This overwrites the caller's R through ref.
                 R = 100;
                 eps = 0.000001;
-                while (load == -1)
+                while (true)
                 {   //vytvorenie jednoduchého cyklu
                     load++;
 
@@ -115,31 +115,30 @@ namespace GarlaLor
                     }
                     del_end = R;
                     R = R + 1;
-
-                    do
-                    {
-                        f1 = Xk - (Lk - Math.Pow(Lk, 3) / (40 * Math.Pow(del_start, 2)) + Math.Pow(Lk, 5) / (3456 * Math.Pow(del_start, 4)) - Math.Pow(Lk, 7) / (599040 * Math.Pow(del_start, 6)));
-                        del_mid = (del_start + del_end) / 2;
-                        f2 = Xk - (Lk - Math.Pow(Lk, 3) / (40 * Math.Pow(del_mid, 2)) + Math.Pow(Lk, 5) / (3456 * Math.Pow(del_mid, 4)) - Math.Pow(Lk, 7) / (599040 * Math.Pow(del_mid, 6)));
-                        if (f1 * f2 == 0)
-                        {
-                            R = del_mid;
-                            goto EndWhile;
-                        }
-                        else if (f1 * f2 > 0)
-                        {
-                            del_start = del_mid;
-                        }
-                        else if (f1 * f2 < 0)
-                        {
-                            del_end = del_mid;
-                        }
-                    }
-                    while (!(Math.Abs(del_end - del_start) < (2 * eps)));
-                    R = (del_start + del_end) / 2;
-                EndWhile:
-                    return R;
                 }
+                do
+                {
+                    f1 = Xk - (Lk - Math.Pow(Lk, 3) / (40 * Math.Pow(del_start, 2)) + Math.Pow(Lk, 5) / (3456 * Math.Pow(del_start, 4)) - Math.Pow(Lk, 7) / (599040 * Math.Pow(del_start, 6)));
+                    del_mid = (del_start + del_end) / 2;
+                    f2 = Xk - (Lk - Math.Pow(Lk, 3) / (40 * Math.Pow(del_mid, 2)) + Math.Pow(Lk, 5) / (3456 * Math.Pow(del_mid, 4)) - Math.Pow(Lk, 7) / (599040 * Math.Pow(del_mid, 6)));
+                    if (f1 * f2 == 0)
+                    {
+                        R = del_mid;
+                        goto EndWhile;
+                    }
+                    else if (f1 * f2 > 0)
+                    {
+                        del_start = del_mid;
+                    }
+                    else if (f1 * f2 < 0)
+                    {
+                        del_end = del_mid;
+                    }
+                }
+                while (!(Math.Abs(del_end - del_start) < (2 * eps)));
+                R = (del_start + del_end) / 2;
+            EndWhile:
+                return R;
             }
             else if (Lk > 0 && R > 0 && Xk > 0)
             {
@@ -196,7 +195,7 @@ namespace GarlaLor
                 double del_start = 0, del_end = 0, del_mid = 0;
                 Lk = Yk;
                 eps = 0.000001; // nastavenie hranice
-                while (load == -1)
+                while (true)
                 {//zbytočný cyklus služí na čo najkratší výpočet
                     load++;//zvýšime počítadlo
 
@@ -252,7 +251,7 @@ namespace GarlaLor
                 double del_start = 0, del_end = 0, del_mid = 0;
                 R = 100;
                 eps = 0.000001;
-                while (load == -1)
+                while (true)
                 {   //vytvorenie jednoduchého cyklu
                     load++;
 
@@ -383,7 +382,7 @@ namespace GarlaLor
 
                 double l = x; // pomocna hodnota x
                 eps = 0.000001; // nastavenie hranice
-                while (load == -1)
+                while (true)
                 {//zbytočný cyklus služí na čo najkratší výpočet
                     load++;//zvýšime počítadlo
 
@@ -831,7 +830,7 @@ namespace GarlaLor
             }
         }
         /// <summary>
-        /// Ordinate along the intermediate transition. Both higher-order terms are subtracted.
+        /// Ordinate along the intermediate transition, the clothoid series with alternating signs.
         /// </summary>
         public static double MP_Vyp_y(double l, double L2, double R2)
         {
@@ -842,7 +841,7 @@ namespace GarlaLor
             else
             {
                 double y;
-                y = Math.Pow(l,3)/(6*R2*L2) - Math.Pow(l,7)/(336*Math.Pow(R2,3)*Math.Pow(L2,3)) - Math.Pow(l,11)/(42240*Math.Pow(R2,5)*Math.Pow(L2,5));
+                y = Math.Pow(l,3)/(6*R2*L2) - Math.Pow(l,7)/(336*Math.Pow(R2,3)*Math.Pow(L2,3)) + Math.Pow(l,11)/(42240*Math.Pow(R2,5)*Math.Pow(L2,5));
                 return y;
             }
         }
@@ -858,7 +857,7 @@ namespace GarlaLor
             else
             {
                 double y;
-                y = Math.Pow(x, 3) / (6 * R2 * L2) + Math.Pow(x, 7) / (105 * Math.Pow(R2, 3) * Math.Pow(L2, 3)) - Math.Pow(x, 11) / (812 * Math.Pow(R2, 5) * Math.Pow(L2, 5));
+                y = Math.Pow(x, 3) / (6 * R2 * L2) + Math.Pow(x, 7) / (105 * Math.Pow(R2, 3) * Math.Pow(L2, 3)) + Math.Pow(x, 11) / (812 * Math.Pow(R2, 5) * Math.Pow(L2, 5));
                 return y;
             }
         }

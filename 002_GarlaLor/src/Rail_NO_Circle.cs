@@ -481,12 +481,11 @@ namespace GarlaLor
 				}
 				if (num3 > 0.0 && Math.Abs(num3 - K.o) > Math.Abs(K.u.dif))
 				{
-					// o is reset to the supplied value before s_O is computed, so the reported
-					// difference is always zero.
-					K.o = num3;
+					// o is reset to the supplied value once the difference is reported.
 					chybaRozdil.c = 2003;
 					chybaRozdil.p_O = Math.Abs(K.u.dif);
 					chybaRozdil.s_O = Math.Abs(num3 - K.o);
+					K.o = num3;
 					chybaRozdil.typ = 1;
 					_ME += zel.error_string(chybaRozdil);
 				}

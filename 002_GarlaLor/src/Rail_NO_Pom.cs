@@ -25,8 +25,10 @@ namespace GarlaLor
 
             double presnost = 0.1 * 0.000001;
 
-            // Zero distance or zero offset returns 0 before any division by 2*o can happen.
-            if (s0 == 0 || o == 0)
+            // Zero distance or zero offset returns 0 before any division by 2*o can happen. So
+            // does a chord not shorter than the arc (s0 / (2*o) >= 1/2, the largest value of
+            // sin(alfa/2) / alfa), which has no root but the straight, alfa = 0.
+            if (s0 == 0 || o == 0 || s0 / (2 * o) >= 0.5)
             {
                 return 0;
             }
