@@ -32,6 +32,9 @@ public class JobsTests : IDisposable
     [Fact]
     public void StartUpAsksTheInstrumentAndShowsTheMainMenuInDemoMode()
     {
+        Obecne.RegWork.InitSettings();
+        Obecne.meas_d old; old.Hz = 100; old.d = 30; old.Vz = 100; old.Date = "1.1.2020"; old.Cas = "10:00:00";
+        Obecne.RegWork.SetRegisterMeas_d("DISCUS", "KO1M_B", old);
         Start();
         Assert.Equal(1, Constants.DEMO);
         Assert.Equal(ATmessages.AT600, Constants.AT_ID.user);
@@ -40,6 +43,9 @@ public class JobsTests : IDisposable
         Assert.Equal("1", app.Get<string>("Port"));
         Assert.True(File.Exists(Path.Combine(App.ExeDir, "athletics.ini")));
         Assert.Empty(app.Messages);
+        Obecne.meas_d today = Obecne.RegWork.GetRegisterMeas_d("DISCUS", "KO1M_B", frMain.md_null);
+        Assert.Equal(-9999, today.Hz);
+        Assert.Equal(DateTime.Today.ToShortDateString(), today.Date);
     }
 
     [Fact]
@@ -144,6 +150,8 @@ public class JobsTests : IDisposable
         app.Click("btHSLDFL");
         Assert.Equal("panHF_Last", app.Front);
         Assert.StartsWith(ATmessages.AT569 + "Hz: 70.4833g", app.Text("lbHFL_M2_M"));
+        app.Click("btHSFL");
+        Assert.False(app.Get<Button>("btHF_ST").Enabled || app.Get<Button>("btHF_DO").Enabled);
     }
 
     [Fact]
@@ -187,13 +195,17 @@ public class JobsTests : IDisposable
         Assert.Equal("panOptions", app.Front);
         app.Get<TextBox>("txP1D").Text = "1.5000";
         app.Get<NumericUpDown>("nudP1DR").Value = 3;
+        app.Get<TextBox>("txP1H").Text = "";
         string before = app.Text("btP2WE");
         app.Click("btP2WE");
         Assert.NotEqual(before, app.Text("btP2WE"));
         app.Click("btO_ST");
+        Assert.Contains("Insert value is not number !!!", app.Messages);
+        Assert.Equal("1.0675", app.Text("txP1H"));
         app.Dispose();
         Start();
         Assert.Equal(1.5, frMain.a.D.d_kon, 6);
+        Assert.Equal(1.0675, frMain.a.H.d_kon, 6);
         Assert.Equal(3, frMain.a.D.round);
         Assert.Equal(1, frMain.a.e_data);
         Assert.NotEqual(before, app.Text("btP2WE"));
@@ -289,6 +301,21 @@ public class JobsTests : IDisposable
     }
 
     [Fact]
+    public void AltEnterInTheLogViewRenewsTheSharedFileOnScreen()
+    {
+        Start();
+        frMain.a.o_log = 1;
+        DiscusCentre();
+        app.Get<TextBox>("txTE_ATID").Text = "9";
+        Measure("btTE_ME", "100.0000 100.0000 60.000");
+        app.Click("btTE_P4");
+        Assert.Contains("9;48.75;1;", app.Text("txVI_MEAS"));
+        app.Call("txVI_MEAS_KeyDown", app.Get<TextBox>("txVI_MEAS"), new KeyEventArgs(Keys.Alt | Keys.Return));
+        Assert.Equal("", app.Text("txVI_MEAS"));
+        Assert.Equal("", File.ReadAllText(Assert.Single(Directory.GetFiles(App.LogDir, "*.csv"))));
+    }
+
+    [Fact]
     public void OrientationControlShowsTheStoredAndTheLiveAngle()
     {
         Start();
@@ -306,6 +333,11 @@ public class JobsTests : IDisposable
         Assert.Equal("Hz: 50.0100g", app.Text("lbTE_P4_CORM"));
         app.Click("btTE_OR");
         Assert.Equal(ATmessages.ATBOR, app.Text("btTE_OR"));
+        st.Add("50.0200 100.0000 0");
+        app.Click("btTE_OR", 0);
+        Assert.True(app.Until(() => app.Text("lbTE_P4_CORM") == "Hz: 50.0200g"));
+        app.Click("btTE_P4");
+        Assert.Equal("", app.Get<string>("KamData"));
     }
 
     [Fact]

@@ -443,6 +443,7 @@ namespace Athletics
             // The initial contents are never read, because Split replaces the array before the
             // first use.
             string[] sSLang = { "", "" };
+            StreamReader rLang = null;
         
             try
             {
@@ -452,7 +453,7 @@ namespace Athletics
                 FileStream fLang = new FileStream(name, FileMode.Open);
                 // With a UTF-8 reader, Czech and other non-ASCII texts in the file come through as
                 // written.
-                StreamReader rLang = new StreamReader(fLang, Encoding.UTF8);
+                rLang = new StreamReader(fLang, Encoding.UTF8);
                 // ReadLine returns null at end of file, which ends the loop. An empty file changes
                 // nothing.
                 strLine = rLang.ReadLine();
@@ -1123,6 +1124,11 @@ namespace Athletics
                 // Only the exception message is shown, and the method then returns normally. The
                 // caller cannot tell from the return that the file was only partly applied.
                 MessageBox.Show(E.Message);                
+            }
+            finally
+            {
+                // Closing the reader closes the file, so it is not held open.
+                if (rLang != null) rLang.Close();
             }
         }
     }

@@ -808,8 +808,7 @@ namespace Athletics
 
             btTFL_DO.BackColor = Mod;
 
-            // This home button uses Zlut, not Mod as the other navigation buttons do.
-            btTFL_UP.BackColor = Zlut;
+            btTFL_UP.BackColor = Mod;
 
             //-------------------------------------------------------------
 

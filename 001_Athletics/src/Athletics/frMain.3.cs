@@ -66,11 +66,12 @@ namespace Athletics
 		private void for_SA_Throw(ref allevents pA, string D, 
 		ref System.Windows.Forms.TextBox Tk, ref System.Windows.Forms.TextBox Tl, ref System.Windows.Forms.NumericUpDown N)
 		{
-			// Double.Parse throws on text that is not a number. The locale separator is swapped
-			// for "." so the invariant culture reads either form.
-			pA.d_kon = Double.Parse(Tk.Text.Replace(Obecne.RegWork.sep,"."),System.Globalization.CultureInfo.InvariantCulture);
-			// Writes the parsed value back to the box, so the user sees the normalised form that
-			// was stored.
+			// Text that is not a number (an empty box too) is reported and the stored value kept.
+			// The locale separator is swapped for "." so the invariant culture reads either form.
+			if (Obecne.RegWork.IsNumber(Tk.Text.Replace(Obecne.RegWork.sep,".")))
+				pA.d_kon = Double.Parse(Tk.Text.Replace(Obecne.RegWork.sep,"."),System.Globalization.CultureInfo.InvariantCulture);
+			// Writes the value back to the box, so the user sees the normalised form that was
+			// stored.
 			Tk.Text = pA.d_kon.ToString(sF).Replace(Obecne.RegWork.sep,".");
 			pA.round = (int) N.Value;
 			pA.log = Tl.Text;

@@ -67,7 +67,7 @@ namespace Athletics
             }
             else
             {
-                btTF_ST.Enabled = false;
+                btHF_ST.Enabled = false;
             }
         }
         void WorkHFL_CO(string sHz, string sD, string sVz)

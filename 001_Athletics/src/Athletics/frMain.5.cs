@@ -221,7 +221,9 @@ namespace Athletics
             TE_CO_Page = 1;
             panTE_P1.BringToFront();
             Set_ATHLET();
-            // Paired with the removal in btTE_UP_Click. Every entry adds one more subscription.
+            // Paired with the removal in btTE_UP_Click. Removing first keeps one subscription when
+            // the panel gets the focus again.
+            this.KeyDown -= new KeyEventHandler(frMain_KeyDown);
             this.KeyDown += new KeyEventHandler(frMain_KeyDown);
         }
 
@@ -361,6 +363,8 @@ namespace Athletics
             {
                 lbTE_Meas.Text = lbT_Set.Text + pMPM + view;
             }
+            StopMeasTS();
+            KamData = pNUL;
             TE_CO_Page = 4;
             btTE_ME.Visible = false;
             btTE_ST.Visible = false;
@@ -1047,10 +1051,11 @@ namespace Athletics
         /// </summary>
         private void Wait(int timervalue)
         {
-            // Arm the timer before clearing the flag. The callback runs on a thread-pool thread
-            // and only sets the flag, so the loop polls that flag.
-            timerWait.Change(timervalue, timervalue);
+            // Clear the flag before arming the timer, so a callback that comes at once is not
+            // lost. The callback runs on a thread-pool thread and only sets the flag, so the loop
+            // polls that flag.
             _timerElapsed = false;
+            timerWait.Change(timervalue, timervalue);
             while (!_timerElapsed)
             {
                 Application.DoEvents();

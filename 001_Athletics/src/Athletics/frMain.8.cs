@@ -714,7 +714,7 @@ namespace Athletics
                     }
                     else
                     {
-                        if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '.' && e.KeyChar != '-') e.Handled = true;
+                        if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && (e.KeyChar != '.' || txPV_OFFSET.Text.LastIndexOf(".") != -1) && e.KeyChar != '-') e.Handled = true;
                     }
                 }
                 else

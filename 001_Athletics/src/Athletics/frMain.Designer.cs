@@ -250,6 +250,7 @@ namespace Athletics
 		Obecne.RegWork.SetRegisterMeas_d(D,"KO1M_B",md_null);
 		Obecne.RegWork.SetRegisterPoint(D,"KO1P_B",p_null);
 		Obecne.RegWork.SetRegister(D,"KO1D_B",s_null);
+		mD = md_null;
 		mD.Date = System.DateTime.Today.ToShortDateString();
 		Obecne.RegWork.SetRegisterMeas_d(D,"KO1M_B",mD);
 		}
@@ -260,6 +261,7 @@ namespace Athletics
 		Obecne.RegWork.SetRegisterMeas_d(D,"KO2M_B",md_null);
 		Obecne.RegWork.SetRegisterPoint(D,"KO2P_B",p_null);
 		Obecne.RegWork.SetRegister(D,"KO2D_B",s_null);
+		mD = md_null;
 		mD.Date = System.DateTime.Today.ToShortDateString();
 		Obecne.RegWork.SetRegisterMeas_d(D,"KO2M_B",mD);
 		}
@@ -270,6 +272,7 @@ namespace Athletics
 		Obecne.RegWork.SetRegisterMeas_d(D,"KO3M_B",md_null);
 		Obecne.RegWork.SetRegisterPoint(D,"KO3P_B",p_null);
 		Obecne.RegWork.SetRegister(D,"KO3D_B",s_null);
+		mD = md_null;
 		mD.Date = System.DateTime.Today.ToShortDateString();
 		Obecne.RegWork.SetRegisterMeas_d(D,"KO3M_B",mD);
 		}
@@ -280,6 +283,7 @@ namespace Athletics
 		Obecne.RegWork.SetRegisterMeas_d(D,"KO1M_A",md_null);
 		Obecne.RegWork.SetRegisterPoint(D,"KO1P_A",p_null);
 		Obecne.RegWork.SetRegister(D,"KO1D_A",s_null);
+		mD = md_null;
 		mD.Date = System.DateTime.Today.ToShortDateString();
 		Obecne.RegWork.SetRegisterMeas_d(D,"KO1M_A",mD);
 		}
@@ -290,6 +294,7 @@ namespace Athletics
 		Obecne.RegWork.SetRegisterMeas_d(D,"KO2M_A",md_null);
 		Obecne.RegWork.SetRegisterPoint(D,"KO2P_A",p_null);
 		Obecne.RegWork.SetRegister(D,"KO2D_A",s_null);
+		mD = md_null;
 		mD.Date = System.DateTime.Today.ToShortDateString();
 		Obecne.RegWork.SetRegisterMeas_d(D,"KO2M_A",mD);
 		}
@@ -300,6 +305,7 @@ namespace Athletics
 		Obecne.RegWork.SetRegisterMeas_d(D,"KO3M_A",md_null);
 		Obecne.RegWork.SetRegisterPoint(D,"KO3P_A",p_null);
 		Obecne.RegWork.SetRegister(D,"KO3D_A",s_null);
+		mD = md_null;
 		mD.Date = System.DateTime.Today.ToShortDateString();
 		Obecne.RegWork.SetRegisterMeas_d(D,"KO3M_A",mD);
 		}

@@ -390,9 +390,9 @@ namespace Athletics
 					e.Handled = true;
 			}
 			else if (txPBP_OF.Text.Length > 0) {
-				// Text with no pPO anywhere may still take '.' or '-'.
+				// Text with no pPO anywhere may still take '-', and '.' while it has none.
 				if (!(txPBP_OF.Text.Substring (0, 1) == pPO) && txPBP_OF.Text.LastIndexOf (pPO) == -1) {
-					if (!(Char.IsControl (e.KeyChar)) && !(Char.IsDigit (e.KeyChar)) && e.KeyChar != '.'
+					if (!(Char.IsControl (e.KeyChar)) && !(Char.IsDigit (e.KeyChar)) && (e.KeyChar != '.' || txPBP_OF.Text.LastIndexOf (".") != -1)
 						&& e.KeyChar != '-')
 						e.Handled = true;
 				}
@@ -646,11 +646,10 @@ namespace Athletics
 				default:
 					break;
 			}
-			// Three keys are written per tape: the value, the date and the current time. The time
-			// is read again here, so it can differ from the one stored in the event.
+			// Three keys are written per tape: the value, the date and the time stored in the event.
 			Obecne.RegWork.SetRegister(D, T_T, T2);    // ulozi do registru
 			Obecne.RegWork.SetRegister(D, T_DA, _date);
-			Obecne.RegWork.SetRegister(D, T_T1, DateTime.Now.ToLongTimeString());
+			Obecne.RegWork.SetRegister(D, T_T1, _time);
 		}
 
 		/// <summary>

@@ -74,7 +74,8 @@ namespace Athletics
     /// <summary>
     /// Turns typed gon into slider units, truncating: "123.45678" gives 1234567. A what of 0 caps
     /// at 400 and 1 caps at 200, matching each slider's maximum, so the result fits the slider's
-    /// Value. Non-numeric text makes double.Parse throw.
+    /// Value. Non-numeric text makes double.Parse throw; the key handlers then show the slider's
+    /// value again.
     /// </summary>
     public int Text_change(TextBox tx, int what)
     {
@@ -105,7 +106,9 @@ namespace Athletics
         d = 0;
       }
       
-      int h = (int)(d * 10000);
+      // Rounded to 1/1000 of a unit before truncating, so a typed 123.4567 whose binary form
+      // lies just below it still gives 1234567.
+      int h = (int)Math.Round(d * 10000, 3);
 
       return h;
     }
@@ -135,7 +138,8 @@ namespace Athletics
 
       if (e.KeyCode == Keys.Enter)
       {
-        trbHz.Value = Text_change(txHz, 0);
+        try { trbHz.Value = Text_change(txHz, 0); }
+        catch (FormatException) { Value_change(ref txHz, trbHz.Value); }
       }
 
     }
@@ -144,7 +148,8 @@ namespace Athletics
     {
       if (e.KeyCode == Keys.Enter)
       {
-        trbVz.Value = Text_change(txVz, 1);
+        try { trbVz.Value = Text_change(txVz, 1); }
+        catch (FormatException) { Value_change(ref txVz, trbVz.Value); }
       }
 
     }

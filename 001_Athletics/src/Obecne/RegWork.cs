@@ -118,7 +118,12 @@ namespace Obecne {
             {
                 SetParams(id, hod);
                 cmd.CommandText = "UPDATE '" + table + "' SET DATA=@data WHERE ID=@id";
-                cmd.ExecuteNonQuery();
+                // A key with no row yet is inserted, as in the catch below.
+                if (cmd.ExecuteNonQuery() == 0)
+                {
+                    cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES(@id,@data)";
+                    cmd.ExecuteNonQuery();
+                }
             }
             catch (Exception ex)
             {
@@ -223,7 +228,12 @@ namespace Obecne {
             {
                 SetParams(id, HOD);
                 cmd.CommandText = "UPDATE '" + table + "' SET DATA=@data WHERE ID=@id";
-                cmd.ExecuteNonQuery();
+                // A key with no row yet is inserted, as in the catch below.
+                if (cmd.ExecuteNonQuery() == 0)
+                {
+                    cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES(@id,@data)";
+                    cmd.ExecuteNonQuery();
+                }
             }
             catch (Exception ex)
             {
@@ -321,7 +331,12 @@ namespace Obecne {
             {
                 SetParams(id, HOD);
                 cmd.CommandText = "UPDATE '" + table + "' SET DATA=@data WHERE ID=@id";
-                cmd.ExecuteNonQuery();
+                // A key with no row yet is inserted, as in the catch below.
+                if (cmd.ExecuteNonQuery() == 0)
+                {
+                    cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES(@id,@data)";
+                    cmd.ExecuteNonQuery();
+                }
             }
             catch (Exception ex)
             {
@@ -414,7 +429,12 @@ namespace Obecne {
             {
                 SetParams(id, def);
                 cmd.CommandText = "UPDATE '" + table + "' SET DATA=@data WHERE ID=@id";
-                cmd.ExecuteNonQuery();
+                // A key with no row yet is inserted, as in the catch below.
+                if (cmd.ExecuteNonQuery() == 0)
+                {
+                    cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES(@id,@data)";
+                    cmd.ExecuteNonQuery();
+                }
             }
             catch (Exception ex)
             {
@@ -516,7 +536,12 @@ namespace Obecne {
             {
                 SetParams(id, def);
                 cmd.CommandText = "UPDATE '" + table + "' SET DATA=@data WHERE ID=@id";
-                cmd.ExecuteNonQuery();
+                // A key with no row yet is inserted, as in the catch below.
+                if (cmd.ExecuteNonQuery() == 0)
+                {
+                    cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES(@id,@data)";
+                    cmd.ExecuteNonQuery();
+                }
             }
             catch (Exception ex)
             {
@@ -674,8 +699,9 @@ namespace Obecne {
 
 
             }
-            catch
+            catch (Exception ex)
             {
+                RegWork.Chyba("InitSettings : " + ex.Message);
             }
         }
 
