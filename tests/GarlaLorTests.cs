@@ -292,5 +292,9 @@ public class GarlaLorTests
         Assert.Equal(100.0, Transition("LP_Vyp_Yk", new object[] { 0.0, 500.0, 3.330953, 0.0 }), 4);
         Assert.Equal(500.0, Transition("LP_Vyp_Yk", new object[] { 100.0, 0.0, 3.330953, 0.0 }), 2);
         Assert.Equal(50.0, Transition("LP_Vyp_l", new object[] { 49.996875, 100.0, 500.0 }), 5);
+        double x80 = Transition("LP_Vyp_Xk", new object[] { 50.0, 80.0, 0.0, 0.0 });
+        double y80 = Transition("LP_Vyp_Yk", new object[] { 50.0, 80.0, 0.0, 0.0 });
+        Assert.Equal(80.0, Returning(() => Transition("LP_Vyp_Xk", new object[] { 50.0, 0.0, x80, 0.0 })), 5);
+        Assert.Equal(80.0, Returning(() => Transition("LP_Vyp_Yk", new object[] { 50.0, 0.0, y80, 0.0 })), 5);
     }
 }

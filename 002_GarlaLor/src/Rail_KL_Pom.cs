@@ -71,7 +71,7 @@ namespace GarlaLor
                     // the search ends early.
                     if (f1 * f2 == 0)
                     {
-                        Lk = del_mid;//Lk rovná sa stred
+                        Lk = f1 == 0 ? del_start : del_mid; // the start or the middle, whichever is the root
                         goto EndWhile;
                     }//end if
                     else if (f1 * f2 > 0)
@@ -90,7 +90,8 @@ namespace GarlaLor
                 return Lk;
 
             }
-            // R <= 0 means R is the unknown. The search starts at R = 100 and steps by 1.
+            // R <= 0 means R is the unknown. The search starts at R = 100 and steps by 1 toward the
+            // root: up while the computed Xk is short (f1 > 0), down while it is long.
             if (Lk > 0 && R <= 0 && Xk > 0)
             {
                 //----------------------------------------------------//
@@ -114,7 +115,7 @@ namespace GarlaLor
                         break;
                     }
                     del_end = R;
-                    R = R + 1;
+                    R = R + sgnf1;
                 }
                 do
                 {
@@ -123,7 +124,7 @@ namespace GarlaLor
                     f2 = Xk - (Lk - Math.Pow(Lk, 3) / (40 * Math.Pow(del_mid, 2)) + Math.Pow(Lk, 5) / (3456 * Math.Pow(del_mid, 4)) - Math.Pow(Lk, 7) / (599040 * Math.Pow(del_mid, 6)));
                     if (f1 * f2 == 0)
                     {
-                        R = del_mid;
+                        R = f1 == 0 ? del_start : del_mid;
                         goto EndWhile;
                     }
                     else if (f1 * f2 > 0)
@@ -225,7 +226,7 @@ namespace GarlaLor
                     f2 = Yk - (Math.Pow(del_mid, 2) / (6 * R) - Math.Pow(del_mid, 4) / (336 * Math.Pow(R, 3)) + Math.Pow(del_mid, 6) / (42240 * Math.Pow(R, 5)) - Math.Pow(del_mid, 8) / (9676800 * Math.Pow(R, 7))); //vypočitanie funkcia v strede
                     if (f1 * f2 == 0)
                     {
-                        Lk = del_mid;//Lk rovná sa stred
+                        Lk = f1 == 0 ? del_start : del_mid; // the start or the middle, whichever is the root
                         goto EndWhile; // meTODA ŠPÚŠTANIA
                     }//end if
                     else if (f1 * f2 > 0)
@@ -244,7 +245,8 @@ namespace GarlaLor
                 return Lk;
 
             }
-            // The search for R starts at 100 and overwrites the caller's R through ref.
+            // The search for R starts at 100, steps by 1 toward the root (Yk falls as R grows) and
+            // overwrites the caller's R through ref.
             if (Lk > 0 && R <= 0 && Yk > 0)
             {
                 //----------------------------------------------------//
@@ -267,7 +269,7 @@ namespace GarlaLor
                         break;
                     }
                     del_end = R;
-                    R = R + 1;
+                    R = R - sgnf1;
 
                 }
                 do
@@ -277,7 +279,7 @@ namespace GarlaLor
                     f2 = Yk - (Math.Pow(Lk, 2) / (6 * del_mid) - Math.Pow(Lk, 4) / (336 * Math.Pow(del_mid, 3)) + Math.Pow(Lk, 6) / (42240 * Math.Pow(del_mid, 5)) - Math.Pow(Lk, 8) / (9676800 * Math.Pow(del_mid, 7)));
                     if (f1 * f2 == 0)
                     {
-                        R = del_mid;
+                        R = f1 == 0 ? del_start : del_mid;
                         goto EndWhile;
                     }
                     else if (f1 * f2 > 0)
@@ -412,7 +414,7 @@ namespace GarlaLor
                     f2 = x - (del_mid - Math.Pow(del_mid, 5) / (40 * Math.Pow(R, 2) * Math.Pow(Lk, 2)) + Math.Pow(del_mid, 9) / (3456 * Math.Pow(R, 4) * Math.Pow(Lk, 4)) - Math.Pow(del_mid, 13) / (599040 * Math.Pow(R, 6) * Math.Pow(Lk, 6))); //vypočitanie funkcia v strede
                     if (f1 * f2 == 0)
                     {
-                        l = del_mid;//l rovná sa stred
+                        l = f1 == 0 ? del_start : del_mid; // the start or the middle, whichever is the root
                         goto EndWhile; // meTODA ŠPÚŠTANIA
                     }//end if
                     else if (f1 * f2 > 0)
