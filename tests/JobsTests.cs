@@ -161,6 +161,9 @@ public class JobsTests : IDisposable
         app.Click("btPV");
         app.Click("btPSGP");
         Assert.Equal("panP_Prism", app.Front);
+        app.Get<TextBox>("txP_PRHE").Text = "";
+        app.Click("btP_PROK");
+        Assert.Equal("panP_Prism", app.Front);
         app.Get<TextBox>("txP_PRHE").Text = "1.500";
         app.Click("btP_PROK");
         Measure("btPGP_P1", "90.0000 100.6366 20.000");
@@ -279,6 +282,10 @@ public class JobsTests : IDisposable
         app.Get<TextBox>("txSEC_DA").Text = "10.000";
         app.Click("btSEC_CA");
         Assert.Equal(ATmessages.AT009 + " : 6.000 m", app.Text("lbSEC_RES"));
+        app.Get<TextBox>("txSEC_DA").Text = "1.0.5";
+        app.Click("btSEC_CA");
+        Assert.Equal("10.000", app.Text("txSEC_DA"));
+        Assert.Contains("Insert value is not number !!!", app.Messages);
     }
 
     [Fact]

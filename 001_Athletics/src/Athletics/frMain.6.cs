@@ -348,7 +348,9 @@ namespace Athletics
         private void btP_PROK_Click(object sender, EventArgs e)
         {
             // Either decimal separator is accepted by mapping the culture separator to '.' before
-            // the invariant parse. Empty input throws.
+            // the invariant parse. Text that is not a number (an empty box too) is reported and
+            // the page stays for a correction.
+            if (!Obecne.RegWork.IsNumber(txP_PRHE.Text.Replace(Obecne.RegWork.sep, "."))) return;
             a.P.prism = double.Parse(txP_PRHE.Text.Replace(Obecne.RegWork.sep, "."), CultureInfo.InvariantCulture);
             Obecne.RegWork.SetRegister(ATmessages.ATR0P, "PVPrism", a.P.prism.ToString());
             panP_GP.BringToFront();

@@ -324,9 +324,9 @@ namespace Athletics
 
 			char[] charsToTrim = { '\n', '\r', ' ' };
 			txSEC_DA.Text = txSEC_DA.Text.TrimEnd (charsToTrim);
-			if (txSEC_DA.Text == pNUL) {
-				// An empty field falls back to 10.000. The default is written back so the user
-				// sees the value used.
+			if (txSEC_DA.Text == pNUL || !Obecne.RegWork.IsNumber (txSEC_DA.Text)) {
+				// An empty field, or one that is not a number (reported), falls back to 10.000.
+				// The default is written back so the user sees the value used.
 				txSEC_DA.Text = "10.000";
 			}
 			// StanBod must be set before OrtogonalZ, which reads it. Parsing is invariant, so the
