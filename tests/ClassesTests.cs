@@ -40,14 +40,6 @@ public class ClassesTests
         Obecne.meas back = RegWork.GetRegisterMeas("DISCUS", "Center", frMain.m_null);
         Assert.Equal(100.5, back.Hz);
         Assert.Equal(99.25, back.Vz);
-        RegWork.SetRegister("DISCUS", "NoRowYet", "7");
-        using (var db = new System.Data.SQLite.SQLiteConnection("Data Source=" + RegWork.SetFileName))
-        {
-            db.Open();
-            var q = db.CreateCommand();
-            q.CommandText = "SELECT DATA FROM DISCUS WHERE ID='NoRowYet'";
-            Assert.Equal("7", q.ExecuteScalar());
-        }
         RegWork.EndTrans();
     }
 

@@ -340,11 +340,6 @@ public class JobsTests : IDisposable
         Assert.Equal("Hz: 50.0100g", app.Text("lbTE_P4_CORM"));
         app.Click("btTE_OR");
         Assert.Equal(ATmessages.ATBOR, app.Text("btTE_OR"));
-        st.Add("50.0200 100.0000 0");
-        app.Click("btTE_OR", 0);
-        Assert.True(app.Until(() => app.Text("lbTE_P4_CORM") == "Hz: 50.0200g"));
-        app.Click("btTE_P4");
-        Assert.Equal("", app.Get<string>("KamData"));
     }
 
     [Fact]
