@@ -49,6 +49,20 @@ namespace Obecne {
         }
 
         /// <summary>
+        /// write the bound data under the bound id; a key with no row yet is inserted
+        /// </summary>
+        /// <param name="table"></param>
+        private static void SetRow(String table)
+        {
+            cmd.CommandText = "UPDATE '" + table + "' SET DATA=@data WHERE ID=@id";
+            if (cmd.ExecuteNonQuery() == 0)
+            {
+                cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES(@id,@data)";
+                cmd.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>
         /// Get String from registry or return default value
         /// </summary>
         /// <param name="table"></param>
@@ -117,13 +131,7 @@ namespace Obecne {
             try
             {
                 SetParams(id, hod);
-                cmd.CommandText = "UPDATE '" + table + "' SET DATA=@data WHERE ID=@id";
-                // A key with no row yet is inserted, as in the catch below.
-                if (cmd.ExecuteNonQuery() == 0)
-                {
-                    cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES(@id,@data)";
-                    cmd.ExecuteNonQuery();
-                }
+                SetRow(table);
             }
             catch (Exception ex)
             {
@@ -227,13 +235,7 @@ namespace Obecne {
             try
             {
                 SetParams(id, HOD);
-                cmd.CommandText = "UPDATE '" + table + "' SET DATA=@data WHERE ID=@id";
-                // A key with no row yet is inserted, as in the catch below.
-                if (cmd.ExecuteNonQuery() == 0)
-                {
-                    cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES(@id,@data)";
-                    cmd.ExecuteNonQuery();
-                }
+                SetRow(table);
             }
             catch (Exception ex)
             {
@@ -330,13 +332,7 @@ namespace Obecne {
             try
             {
                 SetParams(id, HOD);
-                cmd.CommandText = "UPDATE '" + table + "' SET DATA=@data WHERE ID=@id";
-                // A key with no row yet is inserted, as in the catch below.
-                if (cmd.ExecuteNonQuery() == 0)
-                {
-                    cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES(@id,@data)";
-                    cmd.ExecuteNonQuery();
-                }
+                SetRow(table);
             }
             catch (Exception ex)
             {
@@ -428,13 +424,7 @@ namespace Obecne {
             try
             {
                 SetParams(id, def);
-                cmd.CommandText = "UPDATE '" + table + "' SET DATA=@data WHERE ID=@id";
-                // A key with no row yet is inserted, as in the catch below.
-                if (cmd.ExecuteNonQuery() == 0)
-                {
-                    cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES(@id,@data)";
-                    cmd.ExecuteNonQuery();
-                }
+                SetRow(table);
             }
             catch (Exception ex)
             {
@@ -535,13 +525,7 @@ namespace Obecne {
             try
             {
                 SetParams(id, def);
-                cmd.CommandText = "UPDATE '" + table + "' SET DATA=@data WHERE ID=@id";
-                // A key with no row yet is inserted, as in the catch below.
-                if (cmd.ExecuteNonQuery() == 0)
-                {
-                    cmd.CommandText = "INSERT INTO '" + table + "'(id,data) VALUES(@id,@data)";
-                    cmd.ExecuteNonQuery();
-                }
+                SetRow(table);
             }
             catch (Exception ex)
             {
