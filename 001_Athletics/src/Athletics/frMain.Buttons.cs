@@ -316,7 +316,7 @@ namespace Athletics
             InitTE_P3(ref r, i);
             // -9999 in any coordinate marks a point that has not been measured. The second-point
             // buttons and btSEC_CA are enabled only when both points are complete.
-            if (r.s1_p.y != -9999d && r.s1_p.x != -9999d && r.s1_p.z != -9999d)
+            if (r.s1_p.y != Constants.NO_INPUT && r.s1_p.x != Constants.NO_INPUT && r.s1_p.z != Constants.NO_INPUT)
             {
                 btSEC_RI_L.Enabled = true;
                 btSEC_CA.Enabled = false;
@@ -330,7 +330,7 @@ namespace Athletics
                 btSEC_LE_P.Enabled = false;
                 firstSet = false;
             }
-            if (r.s2_p.y != -9999d && r.s2_p.x != -9999d && r.s2_p.z != -9999d && firstSet)
+            if (r.s2_p.y != Constants.NO_INPUT && r.s2_p.x != Constants.NO_INPUT && r.s2_p.z != Constants.NO_INPUT && firstSet)
             {
                 btSEC_CA.Enabled = true;
                 btSEC_RI_P.Enabled = true;

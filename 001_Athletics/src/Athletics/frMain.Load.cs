@@ -12,19 +12,19 @@ namespace Athletics
         private void frMain_Load(object sender, System.EventArgs e)
         {
             // -9999 marks a value as not yet measured; each of these fields starts from it.
-            a.D.a_o_m = -9999d;
+            a.D.a_o_m = Constants.NO_INPUT;
 
-            a.H.a_o_m = -9999d;
+            a.H.a_o_m = Constants.NO_INPUT;
 
-            a.J.a_o_m = -9999d;
+            a.J.a_o_m = Constants.NO_INPUT;
 
-            a.S.a_o_m = -9999d;
+            a.S.a_o_m = Constants.NO_INPUT;
 
-            a.L.a_o_m = -9999d;
+            a.L.a_o_m = Constants.NO_INPUT;
 
-            a.T.a_o_m = -9999d;
+            a.T.a_o_m = Constants.NO_INPUT;
 
-            a.P.a_o_m = -9999d;
+            a.P.a_o_m = Constants.NO_INPUT;
 
             // Angle unit of the pole-vault record, read by every Rajon3D call as temp_m.uj: gon.
             a.P.uj = GarlaLor.GeoCalc.RO_GRAD;
@@ -37,13 +37,13 @@ namespace Athletics
 
             init_pointAT(out p_null);
 
-            v_null = -9999d;
+            v_null = Constants.NO_INPUT;
 
-            md_null.Hz = -9999d;
+            md_null.Hz = Constants.NO_INPUT;
 
-            md_null.d  = -9999d;
+            md_null.d  = Constants.NO_INPUT;
 
-            md_null.Vz = -9999d;
+            md_null.Vz = Constants.NO_INPUT;
 
             md_null.Date = d_DATE;
 

@@ -91,9 +91,9 @@ namespace Athletics
 
             // The default is -9999 written as a string, so that the InvariantCulture parse further
             // down yields exactly -9999 when the key is absent and the check is skipped.
-            string KO1DT = Obecne.RegWork.GetRegister(nameD, "KO1D_T", (-9999).ToString());
-            string KO2DT = Obecne.RegWork.GetRegister(nameD, "KO2D_T", (-9999).ToString());
-            string KO3DT = Obecne.RegWork.GetRegister(nameD, "KO3D_T", (-9999).ToString());
+            string KO1DT = Obecne.RegWork.GetRegister(nameD, "KO1D_T", Constants.sNO_INPUT);
+            string KO2DT = Obecne.RegWork.GetRegister(nameD, "KO2D_T", Constants.sNO_INPUT);
+            string KO3DT = Obecne.RegWork.GetRegister(nameD, "KO3D_T", Constants.sNO_INPUT);
 
             // Date and time fall back to d_DATE and d_TIME. They are printed only when the
             // matching distance is not -9999.
@@ -125,7 +125,7 @@ namespace Athletics
 
             // Hz == -9999 marks an empty slot. Only its caption line is written, with no distance,
             // date, time or raw values.
-            if (mrKO1MB.Hz != -9999)
+            if (mrKO1MB.Hz != Constants.NO_INPUT)
             {
                 str = FormatBA(drKO1MB, ATmessages.AT003 + pMPM, "m", 3, 3);
                 Obecne.FileWork.WriteLog(nameMDB, str);
@@ -144,7 +144,7 @@ namespace Athletics
             str = tKO + " 2 : ";
             Obecne.FileWork.WriteLog(nameMDB, str);
             
-            if (mrKO2MB.Hz != -9999)
+            if (mrKO2MB.Hz != Constants.NO_INPUT)
             {
                 str = FormatBA(drKO2MB, ATmessages.AT003 + pMPM, "m", 3, 3);
                 Obecne.FileWork.WriteLog(nameMDB, str);
@@ -159,7 +159,7 @@ namespace Athletics
             str = tKO + " 3 : ";
             Obecne.FileWork.WriteLog(nameMDB, str);
             
-            if (mrKO3MB.Hz != -9999)
+            if (mrKO3MB.Hz != Constants.NO_INPUT)
             {
                 str = FormatBA(drKO3MB, ATmessages.AT003 + pMPM, "m", 3, 3);
                 Obecne.FileWork.WriteLog(nameMDB, str);
@@ -185,7 +185,7 @@ namespace Athletics
             // The stored text is parsed with InvariantCulture, so it has to use a dot as the
             // decimal separator. Text that cannot be parsed throws here, and the rest of the block
             // is then not written.
-            if (double.Parse(KO1DT, System.Globalization.CultureInfo.InvariantCulture) != -9999)
+            if (double.Parse(KO1DT, System.Globalization.CultureInfo.InvariantCulture) != Constants.NO_INPUT)
             {
                 str = FormatBA(KO1DT, ATmessages.AT003 + pMPM, "m", 3, 3);
                 Obecne.FileWork.WriteLog(nameMDB, str);
@@ -198,7 +198,7 @@ namespace Athletics
             str = tKO + " 2 : ";
             Obecne.FileWork.WriteLog(nameMDB, str);
 
-            if (double.Parse(KO2DT, System.Globalization.CultureInfo.InvariantCulture) != -9999)
+            if (double.Parse(KO2DT, System.Globalization.CultureInfo.InvariantCulture) != Constants.NO_INPUT)
             {
                 str = FormatBA(KO2DT, ATmessages.AT003 + pMPM, "m", 3, 3);
                 Obecne.FileWork.WriteLog(nameMDB, str);
@@ -211,7 +211,7 @@ namespace Athletics
             str = tKO + " 3 : ";
             Obecne.FileWork.WriteLog(nameMDB, str);
 
-            if (double.Parse(KO3DT, System.Globalization.CultureInfo.InvariantCulture) != -9999)
+            if (double.Parse(KO3DT, System.Globalization.CultureInfo.InvariantCulture) != Constants.NO_INPUT)
             {
                 str = FormatBA(KO3DT, ATmessages.AT003 + pMPM, "m", 3, 3);
                 Obecne.FileWork.WriteLog(nameMDB, str);
@@ -235,7 +235,7 @@ namespace Athletics
             str = tKO + " 1 : ";
             Obecne.FileWork.WriteLog(nameMDB, str);
 
-            if (mrKO1MA.Hz != -9999)
+            if (mrKO1MA.Hz != Constants.NO_INPUT)
             {
                 str = FormatBA(drKO1MA, ATmessages.AT003 + pMPM, "m", 3, 3);
                 Obecne.FileWork.WriteLog(nameMDB, str);
@@ -250,7 +250,7 @@ namespace Athletics
             str = tKO + " 2 : ";
             Obecne.FileWork.WriteLog(nameMDB, str);
             
-            if (mrKO2MA.Hz != -9999)
+            if (mrKO2MA.Hz != Constants.NO_INPUT)
             {
                 str = FormatBA(drKO2MA, ATmessages.AT003 + pMPM, "m", 3, 3);
                 Obecne.FileWork.WriteLog(nameMDB, str);
@@ -266,7 +266,7 @@ namespace Athletics
             str = tKO + " 3 : ";
             Obecne.FileWork.WriteLog(nameMDB, str);
             
-            if (mrKO3MA.Hz != -9999)
+            if (mrKO3MA.Hz != Constants.NO_INPUT)
             {
                 str = FormatBA(drKO3MA, ATmessages.AT003 + pMPM, "m", 3, 3);
                 Obecne.FileWork.WriteLog(nameMDB, str);

@@ -492,7 +492,7 @@ namespace Athletics
 			// All three fields at -9999 mean no orientation was stored. The current horizontal
 			// angle is then used as the orientation, with distance and zenith zeroed. This
 			// fallback is kept in memory only and is not written to the register.
-			if ( a_o_m.Hz==-9999 && a_o_m.d==-9999 && a_o_m.Vz==-9999  )
+			if ( a_o_m.Hz==Constants.NO_INPUT && a_o_m.d==Constants.NO_INPUT && a_o_m.Vz==Constants.NO_INPUT  )
 			{
 				pA.o_m.Hz = pA.c_m.Hz;
 				pA.o_m.d = 0.0;
@@ -559,7 +559,7 @@ namespace Athletics
 				_pD = _pD + pA.v_ID + ";";
 			}
 			// A v_dist of -9999 means no valid distance, and "X" is sent in its place.
-			if (pA.v_dist!=-9999)
+			if (pA.v_dist!=Constants.NO_INPUT)
 			{
 				int r;
 				// Formats with six decimals, then cuts the text after round digits past the
@@ -632,7 +632,7 @@ namespace Athletics
 				
 		private bool IsMeas(Obecne.meas m)
 		{
-			if (m.Hz==-9999 || m.d==-9999 || m.Vz==-9999)
+			if (m.Hz==Constants.NO_INPUT || m.d==Constants.NO_INPUT || m.Vz==Constants.NO_INPUT)
 				return false;
 			return true;
 		}
@@ -653,7 +653,7 @@ namespace Athletics
 				// their points.
 				pA.cr1_m = ret_meas(sHz, sD, sVz);			
 				a_o_m = Obecne.RegWork.GetRegisterMeas(D, "CROri", m_null);
-				if ( a_o_m.Hz==-9999 && a_o_m.d==-9999 && a_o_m.Vz==-9999  )
+				if ( a_o_m.Hz==Constants.NO_INPUT && a_o_m.d==Constants.NO_INPUT && a_o_m.Vz==Constants.NO_INPUT  )
 				{
 					pA.o_cr_m.Hz = pA.cr1_m.Hz;
 					pA.o_cr_m.d = 0.0;
@@ -738,7 +738,7 @@ namespace Athletics
 			{
 				a.P.cr1_m = ret_meas(sHz, sD, sVz);			
 				a_o_m = Obecne.RegWork.GetRegisterMeas(ATmessages.ATR0P, "CROri", m_null);
-				if ( a_o_m.Hz==-9999 && a_o_m.d==-9999 && a_o_m.Vz==-9999  )
+				if ( a_o_m.Hz==Constants.NO_INPUT && a_o_m.d==Constants.NO_INPUT && a_o_m.Vz==Constants.NO_INPUT  )
 				{
 					// As for the throws, the fallback orientation has distance and zenith 0.
 					a.P.o_cr_m = ret_meas(sHz, "0", "0");
@@ -771,7 +771,7 @@ namespace Athletics
 			//
 			// Vypocet plane
 			//
-			if (a.P.cr1_p.z != -9999 && a.P.cr2_p.z != -9999 && a.P.cr3_p.z != -9999)
+			if (a.P.cr1_p.z != Constants.NO_INPUT && a.P.cr2_p.z != Constants.NO_INPUT && a.P.cr3_p.z != Constants.NO_INPUT)
 			{
 				// Plane height is the mean of the three heights. Example: 1.00, 1.02 and 0.99 give
 				// 1.0033, and the largest deviation is |1.0033-1.02| = 0.0167.

@@ -361,7 +361,7 @@ namespace Athletics
             string n = pNUL;
             string D = pNUL;
             Return_Name(out r, ref n, ref D);
-            string ori = (r.a_o_m == -9999) ? NO_ORI
+            string ori = (r.a_o_m == Constants.NO_INPUT) ? NO_ORI
                 : FormatAngle(r.a_o_m.ToString().Replace(Obecne.RegWork.sep, "."), ATmessages.AT006);
             string live = FormatAngle(sHz, ATmessages.AT006);
             if (a.disc == "P")
@@ -489,7 +489,7 @@ namespace Athletics
             if (a.s_data == 1)
             {
                 // A foul is kept as v_dist -9999 (sent as "X").
-                if (r.v_dist == -9999)
+                if (r.v_dist == Constants.NO_INPUT)
                 {
                     Event_S = false;
                     SendResult(ref Foul_S, ATmessages.FoulAlreadySentMessage);

@@ -580,12 +580,12 @@ namespace Athletics
             GarlaLor.GeoCalc.Init_Vypocet(ref P);
             GarlaLor.GeoCalc.Init_Vypocet(ref V3);
             GarlaLor.GeoCalc.Init_Trojuhelnik(ref Tr);
-            // 63.66197723675813 is 200/π, the number of gons per radian, so all angle results here
+            // GeoCalc.RO_GRAD is 200/π, the number of gons per radian, so all angle results here
             // are in gon.
-            V.JedUhel = 63.66197723675813;
-            S.JedUhel = 63.66197723675813;
-            P.JedUhel = 63.66197723675813;
-            V3.JedUhel = 63.66197723675813;
+            V.JedUhel = GarlaLor.GeoCalc.RO_GRAD;
+            S.JedUhel = GarlaLor.GeoCalc.RO_GRAD;
+            P.JedUhel = GarlaLor.GeoCalc.RO_GRAD;
+            V3.JedUhel = GarlaLor.GeoCalc.RO_GRAD;
             pA = in_pointAT_3D(frMain.ST);
             // Any T outside 1..2 is treated as the first point.
             if (T < 1 || T > 2)
@@ -602,7 +602,7 @@ namespace Athletics
             }
             m.Sv = 0;
             m.Cv = 0;
-            m.uj = 63.66197723675813;
+            m.uj = GarlaLor.GeoCalc.RO_GRAD;
             // The reading goes to its own button's slot; both ends are then computed afresh from
             // their readings, so an earlier swap or offset is not applied twice.
             if (T == 1)
@@ -631,7 +631,7 @@ namespace Athletics
             }
             // Both points must be measured before the line is built. -9999 in any Hz, d or Vz of
             // c_m or l_m is the "not measured" value, and uSTRED then falls back to 0.
-            if (a.P.c_m.Hz != -9999d && a.P.c_m.d != -9999d && a.P.c_m.Vz != -9999d && a.P.l_m.Hz != -9999d && a.P.l_m.d != -9999d && a.P.l_m.Vz != -9999d)
+            if (a.P.c_m.Hz != Constants.NO_INPUT && a.P.c_m.d != Constants.NO_INPUT && a.P.c_m.Vz != Constants.NO_INPUT && a.P.l_m.Hz != Constants.NO_INPUT && a.P.l_m.d != Constants.NO_INPUT && a.P.l_m.Vz != Constants.NO_INPUT)
             {
                 ppA = in_pointAT_POINT(a.P.c_p);
                 ppB = in_pointAT_POINT(a.P.l_p);
@@ -766,7 +766,7 @@ namespace Athletics
             init_pointAT(out ptB);
             V3 = new GarlaLor.Vypocet();
             GarlaLor.GeoCalc.Init_Vypocet(ref V3);
-            V3.JedUhel = 63.66197723675813;
+            V3.JedUhel = GarlaLor.GeoCalc.RO_GRAD;
             meas = ret_meas(sHz, "200", sVz);
             // r_SmerDiff works in radians, so both directions are divided by Ro and the result is
             // multiplied back. HOR here is the horizontal deviation from the centre direction, and
@@ -826,7 +826,7 @@ namespace Athletics
             m.d = 200;
             m.Vz = meas.Vz;
             m.Cv = 0;
-            m.uj = 63.66197723675813;
+            m.uj = GarlaLor.GeoCalc.RO_GRAD;
             GarlaLor.GeoCalc.Rajon3D(p1m, p3m, V3.SmerPrim, m, ref p4m, false);
             p5 = in_point3D_POINT(p4m);
             // p4 is where the horizontal sight line crosses the base line ptA–ptB.
@@ -905,7 +905,7 @@ namespace Athletics
             GarlaLor.GeoCalc.Init_t_meas(ref m);
             GarlaLor.Vypocet v = new GarlaLor.Vypocet();
             GarlaLor.GeoCalc.Init_Vypocet(ref v);
-            v.JedUhel = 63.66197723675813;
+            v.JedUhel = GarlaLor.GeoCalc.RO_GRAD;
 
             pST = in_pointAT_3D(ST);
 
@@ -914,7 +914,7 @@ namespace Athletics
             m.Hz = double.Parse(sHz, CultureInfo.InvariantCulture);
             m.d = double.Parse(sD, CultureInfo.InvariantCulture);
             m.Vz = double.Parse(sVz, CultureInfo.InvariantCulture);
-            m.uj = 63.66197723675813;
+            m.uj = GarlaLor.GeoCalc.RO_GRAD;
 
             pTA = in_pointAT_3D(pA.a_cr_p);
 

@@ -32,7 +32,7 @@ namespace Athletics
                 // The register returns -9999 in all three fields when no orientation is stored. In
                 // that case the first line point's Hz becomes the orientation, with d and Vz set
                 // to 0.
-                if (O.Hz == -9999 && O.d == -9999 && O.Vz == -9999)
+                if (O.Hz == Constants.NO_INPUT && O.d == Constants.NO_INPUT && O.Vz == Constants.NO_INPUT)
                 {
                     pA.o_m.Hz = pA.c_m.Hz;
                     pA.o_m.d = 0;
@@ -44,7 +44,7 @@ namespace Athletics
                 M.Vz = pA.c_m.Vz;
                 // The same angle-unit constant is set in every M.uj and V.JedUhel in this file.
                 // The instrument angles must be in the unit it defines.
-                M.uj = 63.66197723675813;
+                M.uj = GeoCalc.RO_GRAD;
                 // SR_O stays at its initialised value and the orientation argument is 0, so the
                 // point is computed in the station frame without applying a_o_m.
                 GeoCalc.Rajon3D(SS, SR_O, 0, M, ref CP, false);
@@ -57,7 +57,7 @@ namespace Athletics
                 M.Hz = pA.l_m.Hz;
                 M.d = pA.l_m.d;
                 M.Vz = pA.l_m.Vz;
-                M.uj = 63.66197723675813;
+                M.uj = GeoCalc.RO_GRAD;
                 GeoCalc.Rajon3D(SS, SR_O, 0, M, ref CP, false);
                 pA.l_p = in_point3D_AT(CP);
             }
@@ -107,7 +107,7 @@ namespace Athletics
             GeoCalc.Init_t_meas(ref M);
             GeoCalc.Init_Vypocet(ref V);
 
-            V.JedUhel = 63.66197723675813;
+            V.JedUhel = GeoCalc.RO_GRAD;
             SS = in_pointAT_3D(ST);
             // Readings arrive with "." as the decimal separator, so they are parsed with the
             // invariant culture whatever the system locale. Any text that is not a number throws
@@ -115,7 +115,7 @@ namespace Athletics
             M.Hz = double.Parse(sHz, CultureInfo.InvariantCulture);
             M.d = double.Parse(sD, CultureInfo.InvariantCulture);
             M.Vz = double.Parse(sVz, CultureInfo.InvariantCulture);
-            M.uj = 63.66197723675813;
+            M.uj = GeoCalc.RO_GRAD;
             GeoCalc.Rajon3D(SS, OO, 0, M, ref PR, false);
             P_c.Y = pA.c_p.y;
             P_c.X = pA.c_p.x;
@@ -163,7 +163,7 @@ namespace Athletics
             }
             // A measurement counts as absent only when all three fields equal -9999. A reading
             // with just one field at -9999 is still shown.
-            if (ori_l.Hz == -9999 && ori_l.d == -9999 && ori_l.Vz == -9999)
+            if (ori_l.Hz == Constants.NO_INPUT && ori_l.d == Constants.NO_INPUT && ori_l.Vz == Constants.NO_INPUT)
             {
                 lbTCL_O_M.Text = NO_ORI;
             }
@@ -171,7 +171,7 @@ namespace Athletics
             {
                 lbTCL_O_M.Text = FormatAngle(ori_l.Hz.ToString().Replace(Obecne.RegWork.sep, "."), ATmessages.AT006);
             }
-            if (meas_l.Hz == -9999 && meas_l.d == -9999 && meas_l.Vz == -9999)
+            if (meas_l.Hz == Constants.NO_INPUT && meas_l.d == Constants.NO_INPUT && meas_l.Vz == Constants.NO_INPUT)
             {
                 lbTCL_M_M.Text = NO_MEAS;
             }
@@ -199,11 +199,11 @@ namespace Athletics
             Obecne.meas meas1_l = Obecne.RegWork.GetRegisterMeas(ATmessages.ATR0P, "CR1", m_null);
             Obecne.meas meas2_l = Obecne.RegWork.GetRegisterMeas(ATmessages.ATR0P, "CR2", m_null);
             Obecne.meas meas3_l = Obecne.RegWork.GetRegisterMeas(ATmessages.ATR0P, "CR3", m_null);
-            if (ori_l.Hz == -9999 && ori_l.d == -9999 && ori_l.Vz == -9999)
+            if (ori_l.Hz == Constants.NO_INPUT && ori_l.d == Constants.NO_INPUT && ori_l.Vz == Constants.NO_INPUT)
             {
                 lbPLA_ORM.Text = NO_ORI;
                 // -9999 in a_o_m marks "no orientation" for code that reads it later.
-                a.P.a_o_m = -9999;
+                a.P.a_o_m = Constants.NO_INPUT;
             }
             else
             {
@@ -211,7 +211,7 @@ namespace Athletics
                 a.P.a_o_m = ori_l.Hz;
             }
 
-            if (meas1_l.Hz == -9999 && meas1_l.d == -9999 && meas1_l.Vz == -9999)
+            if (meas1_l.Hz == Constants.NO_INPUT && meas1_l.d == Constants.NO_INPUT && meas1_l.Vz == Constants.NO_INPUT)
             {
                 lbPLA_P1.Text = ATmessages.AT568 + NO_MEAS;
             }
@@ -223,7 +223,7 @@ namespace Athletics
                     meas1_l.Vz.ToString().Replace(Obecne.RegWork.sep, "."));
             }
 
-            if (meas2_l.Hz == -9999 && meas2_l.d == -9999 && meas2_l.Vz == -9999)
+            if (meas2_l.Hz == Constants.NO_INPUT && meas2_l.d == Constants.NO_INPUT && meas2_l.Vz == Constants.NO_INPUT)
             {
                 lbPLA_P2.Text = ATmessages.AT569 + NO_MEAS;
             }
@@ -235,7 +235,7 @@ namespace Athletics
                     meas2_l.Vz.ToString().Replace(Obecne.RegWork.sep, "."));
             }
 
-            if (meas3_l.Hz == -9999 && meas3_l.d == -9999 && meas3_l.Vz == -9999)
+            if (meas3_l.Hz == Constants.NO_INPUT && meas3_l.d == Constants.NO_INPUT && meas3_l.Vz == Constants.NO_INPUT)
             {
                 lbPLA_P3.Text = ATmessages.AT570 + NO_MEAS;
             }
@@ -290,17 +290,17 @@ namespace Athletics
             // For throws the active centre is taken from c_cr_p, the centre computed from the
             // circle measurements. Jumps use c_p instead.
             pA.a_cr_p = pA.c_cr_p;
-            if (mO.Hz == -9999 && mO.d == -9999 && mO.Vz == -9999)
+            if (mO.Hz == Constants.NO_INPUT && mO.d == Constants.NO_INPUT && mO.Vz == Constants.NO_INPUT)
             {
                 lbTFL_O_M.Text = NO_ORI;
-                pA.a_o_m = -9999;
+                pA.a_o_m = Constants.NO_INPUT;
             }
             else
             {
                 lbTFL_O_M.Text = FormatAngle(mO.Hz.ToString().Replace(Obecne.RegWork.sep, "."), ATmessages.AT006);
                 pA.a_o_m = mO.Hz;
             }
-            if (mM1.Hz == -9999 && mM1.d == -9999 && mM1.Vz == -9999)
+            if (mM1.Hz == Constants.NO_INPUT && mM1.d == Constants.NO_INPUT && mM1.Vz == Constants.NO_INPUT)
             {
                 lbTFL_M1_M.Text = ATmessages.AT568 + NO_MEAS;
             }
@@ -311,7 +311,7 @@ namespace Athletics
                     mM1.d.ToString().Replace(Obecne.RegWork.sep, "."),
                     mM1.Vz.ToString().Replace(Obecne.RegWork.sep, "."));
             }
-            if (mM2.Hz == -9999 && mM2.d == -9999 && mM2.Vz == -9999)
+            if (mM2.Hz == Constants.NO_INPUT && mM2.d == Constants.NO_INPUT && mM2.Vz == Constants.NO_INPUT)
             {
                 lbTFL_M2_M.Text = ATmessages.AT569 + NO_MEAS;
             }
@@ -322,7 +322,7 @@ namespace Athletics
                     mM2.d.ToString().Replace(Obecne.RegWork.sep, "."),
                     mM2.Vz.ToString().Replace(Obecne.RegWork.sep, "."));
             }
-            if (mM3.Hz == -9999 && mM3.d == -9999 && mM3.Vz == -9999)
+            if (mM3.Hz == Constants.NO_INPUT && mM3.d == Constants.NO_INPUT && mM3.Vz == Constants.NO_INPUT)
             {
                 lbTFL_M3_M.Text = ATmessages.AT570 + NO_MEAS;
             }
@@ -340,17 +340,17 @@ namespace Athletics
             mM1 = Obecne.RegWork.GetRegisterMeas(D, "P1", m_null);
             mM2 = Obecne.RegWork.GetRegisterMeas(D, "P2", m_null);
             pA.a_cr_p = pA.c_p;
-            if (mO.Hz == -9999 && mO.d == -9999 && mO.Vz == -9999)
+            if (mO.Hz == Constants.NO_INPUT && mO.d == Constants.NO_INPUT && mO.Vz == Constants.NO_INPUT)
             {
                 lbHFL_O_M.Text = NO_ORI;
-                pA.a_o_m = -9999;
+                pA.a_o_m = Constants.NO_INPUT;
             }
             else
             {
                 lbHFL_O_M.Text = FormatAngle(mO.Hz.ToString().Replace(Obecne.RegWork.sep, "."), ATmessages.AT006);
                 pA.a_o_m = mO.Hz;
             }
-            if (mM1.Hz == -9999 && mM1.d == -9999 && mM1.Vz == -9999)
+            if (mM1.Hz == Constants.NO_INPUT && mM1.d == Constants.NO_INPUT && mM1.Vz == Constants.NO_INPUT)
             {
                 lbHFL_M1_M.Text = ATmessages.AT568 + NO_MEAS;
             }
@@ -361,7 +361,7 @@ namespace Athletics
                     mM1.d.ToString().Replace(Obecne.RegWork.sep, "."),
                     mM1.Vz.ToString().Replace(Obecne.RegWork.sep, "."));
             }
-            if (mM2.Hz == -9999 && mM2.d == -9999 && mM2.Vz == -9999)
+            if (mM2.Hz == Constants.NO_INPUT && mM2.d == Constants.NO_INPUT && mM2.Vz == Constants.NO_INPUT)
             {
                 lbHFL_M2_M.Text = ATmessages.AT569 + NO_MEAS;
             }
@@ -385,7 +385,7 @@ namespace Athletics
             M.Hz = double.Parse(sHz, CultureInfo.InvariantCulture);
             M.d = double.Parse(sD, CultureInfo.InvariantCulture);
             M.Vz = double.Parse(sVz, CultureInfo.InvariantCulture);
-            M.uj = 63.66197723675813;
+            M.uj = GeoCalc.RO_GRAD;
             switch (a.disc)
             {
                 case "D":
@@ -420,7 +420,7 @@ namespace Athletics
             GeoCalc.Init_point3D(ref OO);
             GeoCalc.Init_point3D(ref PR);
             GeoCalc.Init_Vypocet(ref V);
-            V.JedUhel = 63.66197723675813;
+            V.JedUhel = GeoCalc.RO_GRAD;
 
             SS = in_pointAT_3D(ST);
             OO = in_pointAT_3D(pA.c_p);
@@ -539,7 +539,7 @@ namespace Athletics
             GeoCalc.Init_point3D(ref PO);
             GeoCalc.Init_t_meas(ref M);
             GeoCalc.Init_Vypocet(ref VV);
-            VV.JedUhel = 63.66197723675813;
+            VV.JedUhel = GeoCalc.RO_GRAD;
             SS = in_pointAT_3D(ST);
             // The current event values are copied to the "Last" registers before pA.v_m and pA.v_p
             // are overwritten below. Moving these lines after the new measurement is parsed would
@@ -559,7 +559,7 @@ namespace Athletics
             M.Hz = pA.v_m.Hz;
             M.d = pA.v_m.d;
             M.Vz = pA.v_m.Vz;
-            M.uj = 63.66197723675813;
+            M.uj = GeoCalc.RO_GRAD;
             PRED = in_pointAT_3D(pA.a_cr_p);
             GeoCalc.Rajon3D(SS, PRED, 0, M, ref PO, false);
             pA.v_p = in_point3D(PO, D, "EventP");
@@ -602,7 +602,7 @@ namespace Athletics
             GeoCalc.Init_point(ref Mer);
             GeoCalc.Init_t_meas(ref M);
             GeoCalc.Init_Vypocet(ref V);
-            V.JedUhel = 63.66197723675813;
+            V.JedUhel = GeoCalc.RO_GRAD;
 
             SS = in_pointAT_3D(ST);
             // The previous mark is shifted into the "Last" registers before the new one replaces
@@ -620,7 +620,7 @@ namespace Athletics
             M.Hz = pA.v_m.Hz;
             M.d = pA.v_m.d;
             M.Vz = pA.v_m.Vz;
-            M.uj = 63.66197723675813;
+            M.uj = GeoCalc.RO_GRAD;
             OO = in_pointAT_3D(pA.a_cr_p);
             GeoCalc.Rajon3D(SS, OO, 0, M, ref PO, false);
             pA.v_p = in_point3D(PO, D, "EventP");
@@ -694,7 +694,7 @@ namespace Athletics
 
             // -9999 is the "no distance" marker used throughout. "X" is stored as the EventD text,
             // so for_EV_Last can tell a foul apart from a missing value.
-            pA.v_dist = -9999;
+            pA.v_dist = Constants.NO_INPUT;
             lbTE_EDM.Text = "X" + ATmessages.AT577;
             Obecne.RegWork.SetRegister(D, "EventD", "X");
             pA.v_ID = txTE_ATID.Text;
@@ -743,7 +743,7 @@ namespace Athletics
             M = Obecne.RegWork.GetRegisterMeas(D, "Last", m_null);
             // Unlike the other checks, this one requires all three fields to differ from -9999
             // before showing the previous reading.
-            if (M.Hz != -9999 && M.d != -9999 && M.Vz != -9999)
+            if (M.Hz != Constants.NO_INPUT && M.d != Constants.NO_INPUT && M.Vz != Constants.NO_INPUT)
             {
                 lbLE_ME.Text = FormatMeas(
                     M.Hz.ToString().Replace(Obecne.RegWork.sep, "."),
@@ -760,7 +760,7 @@ namespace Athletics
             // empty branch below is taken.
             if (s == pNUL)
             {
-                s = "-9999";
+                s = Constants.sNO_INPUT;
             }
             // "X" marks a foul stored by for_EV_FO. It has to be checked before double.Parse,
             // which would throw on it.
@@ -776,14 +776,14 @@ namespace Athletics
                 a = formatted.LastIndexOf(Obecne.RegWork.sep);
                 // This compares against the culture's text for -9999. It matches the string set
                 // above because "-9999" has no separator or group digits.
-                if (s != (-9999).ToString())
+                if (s != Constants.sNO_INPUT)
                 {
                     lbLE_EDM.Text = formatted.Substring(0, a + 1 + pA.round).Replace(Obecne.RegWork.sep, ".");
                     lbLE_EDM.Text = lbLE_EDM.Text + ATmessages.AT577;
                 }
                 else
                 {
-                    pA.p_dist = -9999;
+                    pA.p_dist = Constants.NO_INPUT;
                     lbLE_EDM.Text = pNUL;
                 }
             }

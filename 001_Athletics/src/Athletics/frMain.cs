@@ -68,7 +68,7 @@ namespace Athletics {
         private Label lbLE_MEC = new Label();
 
         public string sF = "###.0000;-####.0000;0.0000";
-        public string s_null = "-9999";
+        public string s_null = Constants.sNO_INPUT;
         public string a_null = "1";
 
         public Size s;

@@ -31,9 +31,9 @@ namespace Athletics
 			GeoCalc.Init_t_meas(ref tm);
 
 			GeoCalc.Init_Vypocet (ref vypJiz);
-			// 63.66197723675813 is 200/π, the number of gon per radian. Angles here are in gon
+			// GeoCalc.RO_GRAD is 200/π, the number of gon per radian. Angles here are in gon
 			// (400 per circle), and every Vypocet and t_meas in this file is set to this unit.
-			vypJiz.JedUhel = 63.66197723675813;
+			vypJiz.JedUhel = GeoCalc.RO_GRAD;
 
 			string T1 = pNUL;
 			string dif = pNUL;
@@ -46,7 +46,7 @@ namespace Athletics
 			tm.Vz = Double.Parse (sVz, System.Globalization.CultureInfo.InvariantCulture);
 			// The reading uses the same gon unit as vypJiz. Rajon3D converts Hz and Vz with this
 			// factor.
-			tm.uj = 63.66197723675813;
+			tm.uj = GeoCalc.RO_GRAD;
 
 			_p = in_pointAT_3D (pA.a_cr_p);
 			// Computes the 3D point from the station ST and the orientation point a_cr_p. Both are
@@ -171,7 +171,7 @@ namespace Athletics
 
 			pp = new Vypocet ();
 			GeoCalc.Init_Vypocet (ref pp);
-			pp.JedUhel = 63.66197723675813;
+			pp.JedUhel = GeoCalc.RO_GRAD;
 
 			string T1 = pNUL;
 			string dif = pNUL;
@@ -182,7 +182,7 @@ namespace Athletics
 			tm.Hz = Double.Parse (sHz, System.Globalization.CultureInfo.InvariantCulture);
 			tm.d = Double.Parse (sD, System.Globalization.CultureInfo.InvariantCulture);
 			tm.Vz = Double.Parse (sVz, System.Globalization.CultureInfo.InvariantCulture);
-			tm.uj = 63.66197723675813;
+			tm.uj = GeoCalc.RO_GRAD;
 
 			// from XYZ into a 3D point
 			_p = in_pointAT_3D (pA.a_cr_p);
@@ -228,7 +228,7 @@ namespace Athletics
 				meas_d _kam0 = Obecne.RegWork.GetRegisterMeas_d (D, "SE1M", md_null);
 				// -9999 in Hz marks that no SE1M was ever stored. In that case the check is
 				// skipped and lbSEC_RES keeps its previous text.
-				if (_kam0.Hz != -9999.0) {
+				if (_kam0.Hz != Constants.NO_INPUT) {
 					_p1.Y = pA.a_cr_p.y;
 					_p1.X = pA.a_cr_p.x;
 					p = Obecne.RegWork.GetRegisterPoint (D, "SE1P", p_null);
@@ -250,7 +250,7 @@ namespace Athletics
 			} else if (T == 2 && K == 2) {
 				lbSEC_RI_P.Text = (dif + ATmessages.AT577);
 				meas_d _kam1 = Obecne.RegWork.GetRegisterMeas_d (D, "SE2M", md_null);
-				if (_kam1.Hz != -9999.0) {
+				if (_kam1.Hz != Constants.NO_INPUT) {
 					_p1.Y = pA.a_cr_p.y;
 					_p1.X = pA.a_cr_p.x;
 					p = Obecne.RegWork.GetRegisterPoint (D, "SE2P", p_null);
@@ -316,7 +316,7 @@ namespace Athletics
 			pointAT _p;
 			Vypocet vyp = new Vypocet();
 			GeoCalc.Init_Vypocet (ref vyp);
-			vyp.JedUhel = 63.66197723675813;
+			vyp.JedUhel = GeoCalc.RO_GRAD;
 
 			string T1 = pNUL;
 			string dif = pNUL;
@@ -336,20 +336,20 @@ namespace Athletics
 
 			// Any coordinate left at -9999 keeps the Init_point value in its point. The result is
 			// then computed from that initial value rather than the stored data.
-			if (pA.a_cr_p.y != -9999.0 && pA.a_cr_p.x != -9999.0 && pA.a_cr_p.z != -9999.0) {
+			if (pA.a_cr_p.y != Constants.NO_INPUT && pA.a_cr_p.x != Constants.NO_INPUT && pA.a_cr_p.z != Constants.NO_INPUT) {
 				a1.Y = pA.a_cr_p.y;
 				a1.X = pA.a_cr_p.x;
 			}
 
 			init_pointAT (out _p);
 			_p = Obecne.RegWork.GetRegisterPoint (D, "SE1P", p_null);
-			if (_p.y != -9999.0 && _p.x != -9999.0 && _p.z != -9999.0) {
+			if (_p.y != Constants.NO_INPUT && _p.x != Constants.NO_INPUT && _p.z != Constants.NO_INPUT) {
 				p1.Y = _p.y;
 				p1.X = _p.x;
 			}
 			init_pointAT (out _p);
 			_p = Obecne.RegWork.GetRegisterPoint (D, "SE2P", p_null);
-			if (_p.y != -9999.0 && _p.x != -9999.0 && _p.z != -9999.0) {
+			if (_p.y != Constants.NO_INPUT && _p.x != Constants.NO_INPUT && _p.z != Constants.NO_INPUT) {
 				p2.Y = _p.y;
 				p2.X = _p.x;
 			}
@@ -360,7 +360,7 @@ namespace Athletics
 
 			// Init_Vypocet clears JedUhel, so the unit has to be set again before JiznikZ.
 			GeoCalc.Init_Vypocet (ref vyp);
-			vyp.JedUhel = 63.66197723675813;
+			vyp.JedUhel = GeoCalc.RO_GRAD;
 
 			GeoCalc.JiznikZ (a2, p, ref vyp);
 			pA.s_dist = vyp.DelBod;
@@ -515,7 +515,7 @@ namespace Athletics
 			else {
 				// -9999 still passes through the formatting below, so "-9999.000" is written to
 				// the register. The text box itself stays empty.
-				kol = -9999;
+				kol = Constants.NO_INPUT;
 				_date = d_DATE;
 				_time = d_TIME;
 			}
@@ -524,7 +524,7 @@ namespace Athletics
 			z = T1.LastIndexOf (Obecne.RegWork.sep);
 			T2 = T1.Substring(0, z + 4).Replace(Obecne.RegWork.sep, ".");
 
-			if (kol != -9999)
+			if (kol != Constants.NO_INPUT)
 				ta.Text = T2;
 			// T outside 1..3 leaves the keys empty, yet the values are still written under them.
 			if (T == 1) {T_T = "KO1D_T"; T_DA = "KO1DA_T"; T_T1 = "KO1T_T";
@@ -703,16 +703,16 @@ namespace Athletics
 		/// </summary>
 		private void init_meas(out Obecne.meas m)
 		{
-			m.Hz = -9999.0;
-			m.d = -9999.0;
-			m.Vz = -9999.0;
+			m.Hz = Constants.NO_INPUT;
+			m.d = Constants.NO_INPUT;
+			m.Vz = Constants.NO_INPUT;
 		}
 
 		private void init_pointAT(out Obecne.pointAT p)
 		{
-			p.y = -9999.0;
-			p.x = -9999.0;
-			p.z = -9999.0;
+			p.y = Constants.NO_INPUT;
+			p.x = Constants.NO_INPUT;
+			p.z = Constants.NO_INPUT;
 		}
 
 		/// <summary>
