@@ -508,7 +508,7 @@ namespace Athletics
 			// An empty field stores -9999 with the default date and time. This marks the tape
 			// value as cleared instead of leaving the old one.
 			if (ta.Text != pNUL) {
-				kol = Convert.ToDouble (Double.Parse (ta.Text, System.Globalization.CultureInfo.InvariantCulture));
+				kol = Double.Parse (ta.Text, System.Globalization.CultureInfo.InvariantCulture);
 				_date = DateTime.Today.ToShortDateString ();
 				_time = DateTime.Now.ToLongTimeString ();
 			}
