@@ -42,8 +42,8 @@ namespace GarlaLor
 
 		public static void Init_point(ref point p)
 		{
-			p.Y = System.Convert.ToDouble("0");
-			p.X = System.Convert.ToDouble("0");
+			p.Y = 0.0;
+			p.X = 0.0;
 		}
 		public static void Init_point3D(ref point3D p)
 		{
@@ -58,31 +58,31 @@ namespace GarlaLor
 		/// </summary>
 		public static void Init_t_meas(ref t_meas m)
 		{
-			m.Hz = System.Convert.ToDouble("0");
-			m.d = System.Convert.ToDouble("0");
-			m.Vz = System.Convert.ToDouble("0");
-			m.Sv = System.Convert.ToDouble("0");
-			m.Cv = System.Convert.ToDouble("0");
-			m.mf = System.Convert.ToDouble("1");
-			m.uj = System.Convert.ToDouble("1");
+			m.Hz = 0.0;
+			m.d = 0.0;
+			m.Vz = 0.0;
+			m.Sv = 0.0;
+			m.Cv = 0.0;
+			m.mf = 1.0;
+			m.uj = 1.0;
 			m.ko = 0;
 		}
 
 		public static void Init_Vypocet(ref Vypocet v)
 		{
-			v.SmerPrim = System.Convert.ToDouble("0");
-			v.DelPrim = System.Convert.ToDouble("0");
-			v.PrevPrim = System.Convert.ToDouble("0");
-			v.SmerBod = System.Convert.ToDouble("0");
-			v.DelBod = System.Convert.ToDouble("0");
-			v.PrevBod = System.Convert.ToDouble("0");
-			v.SmerKol = System.Convert.ToDouble("0");
-			v.StanBod = System.Convert.ToDouble("0");
-			v.KolBod = System.Convert.ToDouble("0");
-			v.PrevKol = System.Convert.ToDouble("0");
+			v.SmerPrim = 0.0;
+			v.DelPrim = 0.0;
+			v.PrevPrim = 0.0;
+			v.SmerBod = 0.0;
+			v.DelBod = 0.0;
+			v.PrevBod = 0.0;
+			v.SmerKol = 0.0;
+			v.StanBod = 0.0;
+			v.KolBod = 0.0;
+			v.PrevKol = 0.0;
 			v.KdePata = 0;
 			v.KdePoz = 0;
-			v.JedUhel = System.Convert.ToDouble("1");
+			v.JedUhel = 1.0;
 		}
 
 		public static void Init_Trojuhelnik(ref Trojuhelnik t)

@@ -176,19 +176,17 @@ namespace GarlaLor
 
 		/// <summary>
 		/// Default tolerances for ChybaRozdil: a distance of 5 mm, and an angle of 0.0005 gon
-		/// converted to radians using 63.66 gon per radian.
+		/// converted to radians with GeoCalc.RO_GRAD gon per radian.
 		/// </summary>
 		public static void ER_Ini(out ChybaRozdil CR)
 		{
-			var rad2gon = 63.66197723675813;
-
 			CR.c = 0;
 			CR.p_O = 0.0;
 			CR.s_O = 0.0;
 			CR.typ = 0;
 			CR.styl = 0;
 			CR.d_diff = 5.0 / 1000.0;
-			CR.u_diff = (5.0 / 10000.0) / rad2gon;
+			CR.u_diff = (5.0 / 10000.0) / GeoCalc.RO_GRAD;
 		}
 	}
 }
