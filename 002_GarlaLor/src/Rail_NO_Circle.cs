@@ -15,8 +15,8 @@ namespace GarlaLor
 		{
 			Vypocet vypocet = default(Vypocet);
 			GeoCalc.Init_Vypocet(ref vypocet);
-			Vypocet vypocet2 = default(Vypocet);
-			GeoCalc.Init_Vypocet(ref vypocet2);
+			Vypocet emptyVypocet = default(Vypocet);
+			GeoCalc.Init_Vypocet(ref emptyVypocet);
 			_ME = "";
 			ChybaRozdil chybaRozdil = default(ChybaRozdil);
 			Rail_Variable.ER_Ini(out chybaRozdil);
@@ -29,17 +29,17 @@ namespace GarlaLor
 			{
 				chybaRozdil.styl = _ES;
 			}
-			double num2;
-			double num = (num2 = 0.0);
-			double num3 = 0.0;
-			point point = default(point);
-			GeoCalc.Init_point(ref point);
-			point point2 = default(point);
-			GeoCalc.Init_point(ref point2);
-			point point3 = default(point);
-			GeoCalc.Init_point(ref point3);
+			double direction1;
+			double alfaGiven = 0.0;
+			double oGiven = 0.0;
+			point emptyPoint = default(point);
+			GeoCalc.Init_point(ref emptyPoint);
+			point foot2 = default(point);
+			GeoCalc.Init_point(ref foot2);
+			point foot1 = default(point);
+			GeoCalc.Init_point(ref foot1);
 			vypocet.JedUhel = 1.0;
-			vypocet2.JedUhel = 1.0;
+			emptyVypocet.JedUhel = 1.0;
 			// A non-positive tolerance means none was supplied, so the defaults from ER_Ini are
 			// used; a supplied angular tolerance is converted to radians to match alfa and tau
 			// below.
@@ -67,7 +67,7 @@ namespace GarlaLor
 			// A central angle of at least pi radians, or an arc longer than half the
 			// circumference, marks the curve as turning past a semicircle (Pretoc); the arc test
 			// overrides the angle test when R and o are both known.
-			if (K.alfa / GeoCalc.Ro >= 3.141592653589793)
+			if (K.alfa / GeoCalc.Ro >= GeoCalc.PI)
 			{
 				K.Pretoc = true;
 			}
@@ -85,9 +85,7 @@ namespace GarlaLor
 			}
 			if (K.R > 0.0 && K.o > 0.0)
 			{
-				num2 = K.R * 6.283185307179586;
-				num2 /= 2.0;
-				if (K.o > num2)
+				if (K.o > K.R * GeoCalc.PI)
 				{
 					K.Pretoc = true;
 				}
@@ -96,132 +94,131 @@ namespace GarlaLor
 					K.Pretoc = false;
 				}
 			}
-			bool flag;
-			// -9999 marks an unset coordinate. With both end points set, flag stays true only when
-			// JiznikZ returns 1, so flag true means no usable chord from the end points, and the
+			bool noChord;
+			// NO_INPUT marks an unset coordinate. With both end points set, noChord stays true only when
+			// JiznikZ returns 1, so noChord true means no usable chord from the end points, and the
 			// end point is then computed from the start point and a direction.
-			if (K.u.zp.Y != -9999.0 && K.u.zp.X != -9999.0 && K.u.kp.Y != -9999.0 && K.u.kp.X != -9999.0)
+			if (K.u.zp.Y != GeoCalc.NO_INPUT && K.u.zp.X != GeoCalc.NO_INPUT && K.u.kp.Y != GeoCalc.NO_INPUT && K.u.kp.X != GeoCalc.NO_INPUT)
 			{
-				double num4 = GeoCalc.JiznikZ(K.u.zp, K.u.kp, ref vypocet);
-				if (num4 == 1.0)
+				if (GeoCalc.JiznikZ(K.u.zp, K.u.kp, ref vypocet) == 1.0)
 				{
 					vypocet.SmerPrim = 0.0;
 					vypocet.DelPrim = 0.0;
-					flag = true;
+					noChord = true;
 				}
 				else
 				{
-					flag = false;
+					noChord = false;
 				}
 			}
 			else
 			{
 				// A missing start point defaults to the origin so that the computed end point has
 				// a base.
-				if (K.u.zp.Y == -9999.0)
+				if (K.u.zp.Y == GeoCalc.NO_INPUT)
 				{
 					K.u.zp.Y = 0.0;
 				}
-				if (K.u.zp.X == -9999.0)
+				if (K.u.zp.X == GeoCalc.NO_INPUT)
 				{
 					K.u.zp.X = 0.0;
 				}
 				vypocet.SmerPrim = 0.0;
 				vypocet.DelPrim = 0.0;
-				flag = true;
+				noChord = true;
 			}
-			int num6;
-			// num6 records which extra point fixes the circle: 1 = a point on the arc (bo), 2 =
+			int extraPoint;
+			// extraPoint records which extra point fixes the circle: 1 = a point on the arc (bo), 2 =
 			// the apex (vb), 3 = the centre (so), checked in that order.
-			if ((K.bo.Y != -9999.0 && K.bo.X != -9999.0) || (K.u.vb.Y != -9999.0 && K.u.vb.X != -9999.0) || (K.so.Y != -9999.0 && K.so.X != -9999.0))
+			if ((K.bo.Y != GeoCalc.NO_INPUT && K.bo.X != GeoCalc.NO_INPUT) || (K.u.vb.Y != GeoCalc.NO_INPUT && K.u.vb.X != GeoCalc.NO_INPUT) || (K.so.Y != GeoCalc.NO_INPUT && K.so.X != GeoCalc.NO_INPUT))
 			{
-				if (K.bo.Y != -9999.0 && K.bo.X != -9999.0)
+				if (K.bo.Y != GeoCalc.NO_INPUT && K.bo.X != GeoCalc.NO_INPUT)
 				{
-					num6 = 1;
+					extraPoint = 1;
 				}
-				else if (K.u.vb.Y != -9999.0 && K.u.vb.X != -9999.0)
+				else if (K.u.vb.Y != GeoCalc.NO_INPUT && K.u.vb.X != GeoCalc.NO_INPUT)
 				{
-					num6 = 2;
+					extraPoint = 2;
 				}
-				else if (K.so.Y != -9999.0 && K.so.X != -9999.0)
+				else if (K.so.Y != GeoCalc.NO_INPUT && K.so.X != GeoCalc.NO_INPUT)
 				{
-					num6 = 3;
+					extraPoint = 3;
 				}
 				else
 				{
-					num6 = 0;
+					extraPoint = 0;
 				}
 			}
 			else
 			{
-				num6 = 0;
+				extraPoint = 0;
 			}
 			// Supplied alfa, tau and o are kept here before they are recomputed, so the
 			// consistency checks below can compare them with derived values.
-			num = K.alfa / GeoCalc.Ro;
-			double num5 = K.tau / GeoCalc.Ro;
-			num3 = K.o;
-			int num7;
-			// num7 chooses the solving route. 1 to 5 need both end points; 9 to 15 need only the
+			alfaGiven = K.alfa / GeoCalc.Ro;
+			double tauGiven = K.tau / GeoCalc.Ro;
+			oGiven = K.o;
+			int route;
+			// route chooses the solving route. 1 to 5 need both end points; 9 to 15 need only the
 			// start point, a direction and two curve quantities. The order matters: R with o
 			// outranks R alone, and so on.
-			if (K.R > 0.0 && K.o > 0.0 && !flag && num6 == 0)
+			if (K.R > 0.0 && K.o > 0.0 && !noChord && extraPoint == 0)
 			{
-				num7 = 1;
+				route = 1;
 			}
-			else if (K.R > 0.0 && !flag && num6 == 0)
+			else if (K.R > 0.0 && !noChord && extraPoint == 0)
 			{
-				num7 = 2;
+				route = 2;
 			}
-			else if ((K.R <= 0.0) && K.alfa > 0.0 && !flag && num6 == 0)
+			else if ((K.R <= 0.0) && K.alfa > 0.0 && !noChord && extraPoint == 0)
 			{
-				num7 = 3;
+				route = 3;
 			}
-			else if ((K.R <= 0.0) && (K.alfa <= 0.0) && K.tau > 0.0 && !flag && num6 == 0)
+			else if ((K.R <= 0.0) && (K.alfa <= 0.0) && K.tau > 0.0 && !noChord && extraPoint == 0)
 			{
-				num7 = 4;
+				route = 4;
 			}
-			else if ((K.R <= 0.0) && (K.alfa <= 0.0) && (K.tau <= 0.0) && K.o > 0.0 && !flag && num6 == 0)
+			else if ((K.R <= 0.0) && (K.alfa <= 0.0) && (K.tau <= 0.0) && K.o > 0.0 && !noChord && extraPoint == 0)
 			{
-				num7 = 5;
+				route = 5;
 			}
-			else if (!flag && num6 == 1)
+			else if (!noChord && extraPoint == 1)
 			{
-				num7 = 6;
+				route = 6;
 			}
-			else if (K.R > 0.0 && K.alfa > 0.0 && flag != false)
+			else if (K.R > 0.0 && K.alfa > 0.0 && noChord)
 			{
-				num7 = 9;
+				route = 9;
 			}
-			else if (K.R > 0.0 && K.tau > 0.0 && flag != false)
+			else if (K.R > 0.0 && K.tau > 0.0 && noChord)
 			{
-				num7 = 10;
+				route = 10;
 			}
-			else if (K.R > 0.0 && K.o > 0.0 && flag != false)
+			else if (K.R > 0.0 && K.o > 0.0 && noChord)
 			{
-				num7 = 11;
+				route = 11;
 			}
-			else if (K.alfa > 0.0 && K.o > 0.0 && flag != false)
+			else if (K.alfa > 0.0 && K.o > 0.0 && noChord)
 			{
-				num7 = 12;
+				route = 12;
 			}
-			else if (K.R > 0.0 && K.t > 0.0 && flag != false)
+			else if (K.R > 0.0 && K.t > 0.0 && noChord)
 			{
-				num7 = 13;
+				route = 13;
 			}
-			else if (K.alfa > 0.0 && K.t > 0.0 && flag != false)
+			else if (K.alfa > 0.0 && K.t > 0.0 && noChord)
 			{
-				num7 = 14;
+				route = 14;
 			}
-			else if (K.t > 0.0 && K.tau > 0.0 && flag != false)
+			else if (K.t > 0.0 && K.tau > 0.0 && noChord)
 			{
-				num7 = 15;
+				route = 15;
 			}
 			else
 			{
-				num7 = 0;
+				route = 0;
 			}
-			if (num7 == 6)
+			if (route == 6)
 			{
 				// Three points fix the circle: the centre is where the perpendicular bisectors of
 				// zp-bo and bo-kp meet. If bo and so lie on the same side of the chord, the arc
@@ -229,87 +226,87 @@ namespace GarlaLor
 				// The route then continues as chord plus radius (2).
 				if ((K.u.zp.Y != K.bo.Y || K.u.zp.X != K.bo.X) && (K.u.kp.Y != K.bo.Y || K.u.kp.X != K.bo.X))
 				{
-					vypocet = vypocet2;
-					point3 = point;
+					vypocet = emptyVypocet;
+					foot1 = emptyPoint;
 					GeoCalc.JiznikZ(K.u.zp, K.bo, ref vypocet);
-					num2 = vypocet.SmerBod;
+					direction1 = vypocet.SmerBod;
 					vypocet.StanBod = vypocet.DelBod / 2.0;
 					vypocet.KolBod = 0.0;
-					GeoCalc.OrtogonalZ(K.u.zp, K.bo, ref vypocet, ref point3);
-					vypocet = vypocet2;
-					point2 = point;
+					GeoCalc.OrtogonalZ(K.u.zp, K.bo, ref vypocet, ref foot1);
+					vypocet = emptyVypocet;
+					foot2 = emptyPoint;
 					GeoCalc.JiznikZ(K.bo, K.u.kp, ref vypocet);
-					double num10 = vypocet.SmerBod;
+					double direction2 = vypocet.SmerBod;
 					vypocet.StanBod = vypocet.DelBod / 2.0;
 					vypocet.KolBod = 0.0;
-					GeoCalc.OrtogonalZ(K.bo, K.u.kp, ref vypocet, ref point2);
-					num2 += 1.5707963267948966;
-					num10 += 1.5707963267948966;
-					if (num2 >= 6.283185307179586)
+					GeoCalc.OrtogonalZ(K.bo, K.u.kp, ref vypocet, ref foot2);
+					direction1 += GeoCalc.PI / 2.0;
+					direction2 += GeoCalc.PI / 2.0;
+					if (direction1 >= 2.0 * GeoCalc.PI)
 					{
-						num2 -= 6.283185307179586;
+						direction1 -= 2.0 * GeoCalc.PI;
 					}
-					if (num10 >= 6.283185307179586)
+					if (direction2 >= 2.0 * GeoCalc.PI)
 					{
-						num10 -= 6.283185307179586;
+						direction2 -= 2.0 * GeoCalc.PI;
 					}
-					GeoCalc.PrusecikSmerZ(point3, num2, point2, num10, ref K.so, 1.0);
-					vypocet = vypocet2;
+					GeoCalc.PrusecikSmerZ(foot1, direction1, foot2, direction2, ref K.so, 1.0);
+					vypocet = emptyVypocet;
 					GeoCalc.JiznikZ(K.u.zp, K.so, ref vypocet);
 					K.R = vypocet.DelBod;
-					vypocet = vypocet2;
-					point3 = point;
-					GeoCalc.BodDoPrimkyZ(K.u.zp, K.u.kp, K.bo, ref vypocet, ref point3);
-					double kdePoz = vypocet.KdePoz;
-					vypocet = vypocet2;
-					point3 = point;
-					GeoCalc.BodDoPrimkyZ(K.u.zp, K.u.kp, K.so, ref vypocet, ref point3);
-					double kdePoz2 = vypocet.KdePoz;
-					if (kdePoz == kdePoz2)
+					vypocet = emptyVypocet;
+					foot1 = emptyPoint;
+					GeoCalc.BodDoPrimkyZ(K.u.zp, K.u.kp, K.bo, ref vypocet, ref foot1);
+					double kdePozBo = vypocet.KdePoz;
+					vypocet = emptyVypocet;
+					foot1 = emptyPoint;
+					GeoCalc.BodDoPrimkyZ(K.u.zp, K.u.kp, K.so, ref vypocet, ref foot1);
+					double kdePozSo = vypocet.KdePoz;
+					if (kdePozBo == kdePozSo)
 					{
 						K.Pretoc = true;
 					}
-					num7 = 2;
+					route = 2;
 				}
 				else if (K.R > 0.0)
 				{
 					chybaRozdil.c = 2017;
 					chybaRozdil.typ = 0;
 					_ME += zel.error_string(chybaRozdil);
-					num7 = 2;
+					route = 2;
 				}
 				else if (K.alfa > 0.0)
 				{
 					chybaRozdil.c = 2018;
 					chybaRozdil.typ = 0;
 					_ME += zel.error_string(chybaRozdil);
-					num7 = 3;
+					route = 3;
 				}
 				else if (K.tau > 0.0)
 				{
 					chybaRozdil.c = 2019;
 					chybaRozdil.typ = 0;
 					_ME += zel.error_string(chybaRozdil);
-					num7 = 4;
+					route = 4;
 				}
 				else if (K.o > 0.0)
 				{
 					chybaRozdil.c = 2019;
 					chybaRozdil.typ = 0;
 					_ME += zel.error_string(chybaRozdil);
-					num7 = 5;
+					route = 5;
 				}
 				else
 				{
 					chybaRozdil.c = 2103;
 					chybaRozdil.typ = 0;
 					_ME += zel.error_string(chybaRozdil);
-					num7 = 0;
+					route = 0;
 				}
 			}
-			if (num7 >= 9 && num7 <= 15)
+			if (route >= 9 && route <= 15)
 			{
-				switch (num7)
+				switch (route)
 				{
 				case 9:
 					K.alfa /= GeoCalc.Ro;
@@ -319,17 +316,17 @@ namespace GarlaLor
 					// The tangent angle tau and central angle alfa are supplementary for alfa
 					// below pi. For example, tau = 120 degrees gives alfa = 60 degrees. Above pi
 					// the 3*pi form covers curves past a semicircle.
-					if (K.tau > 3.141592653589793)
+					if (K.tau > GeoCalc.PI)
 					{
 						K.alfa = GeoCalc.Uhel(9.42477796076938 - K.tau, 1.0);
 					}
-					else if (K.tau == 3.141592653589793)
+					else if (K.tau == GeoCalc.PI)
 					{
-						K.alfa = 3.141592653589793;
+						K.alfa = GeoCalc.PI;
 					}
-					else if (K.tau < 3.141592653589793)
+					else if (K.tau < GeoCalc.PI)
 					{
-						K.alfa = GeoCalc.Uhel(2.0 * (1.5707963267948966 - K.tau / 2.0), 1.0);
+						K.alfa = GeoCalc.Uhel(2.0 * (GeoCalc.PI / 2.0 - K.tau / 2.0), 1.0);
 					}
 					break;
 				case 11:
@@ -347,65 +344,65 @@ namespace GarlaLor
 					break;
 				case 15:
 					K.tau /= GeoCalc.Ro;
-					if (K.tau > 3.141592653589793)
+					if (K.tau > GeoCalc.PI)
 					{
 						K.alfa = GeoCalc.Uhel(9.42477796076938 - K.tau, 1.0);
 					}
-					else if (K.tau == 3.141592653589793)
+					else if (K.tau == GeoCalc.PI)
 					{
-						K.alfa = 3.141592653589793;
+						K.alfa = GeoCalc.PI;
 					}
-					else if (K.tau < 3.141592653589793)
+					else if (K.tau < GeoCalc.PI)
 					{
-						K.alfa = GeoCalc.Uhel(2.0 * (1.5707963267948966 - K.tau / 2.0), 1.0);
+						K.alfa = GeoCalc.Uhel(2.0 * (GeoCalc.PI / 2.0 - K.tau / 2.0), 1.0);
 					}
 					break;
 				}
 				// From the tangent length, R = t / tan(alfa/2). For example, t = 100 and alfa = 90
 				// degrees give R = 100. For a half circle the tangent is infinite, so that input
-				// combination is rejected (num7 = 0).
-				if (num7 == 14 || num7 == 15)
+				// combination is rejected (route = 0).
+				if (route == 14 || route == 15)
 				{
-					if (K.alfa < 3.141592653589793)
+					if (K.alfa < GeoCalc.PI)
 					{
 						K.R = K.t / Math.Tan(K.alfa / 2.0);
 					}
-					else if (K.alfa != 3.141592653589793)
+					else if (K.alfa != GeoCalc.PI)
 					{
-						if (K.alfa > 3.141592653589793)
+						if (K.alfa > GeoCalc.PI)
 						{
 							K.R = K.t / Math.Abs(Math.Tan(K.alfa / 2.0));
 						}
 					}
 					else
 					{
-						num7 = 0;
+						route = 0;
 					}
 				}
-				if (num7 != 0)
+				if (route != 0)
 				{
 					// The end point is placed along the chord: its direction is the start tangent
 					// direction turned by alfa/2 toward side Kde, and its length is s0 = 2 R
 					// sin(alfa/2). For example, R = 100 and alfa = 60 degrees give s0 = 100.
 					// Routes 9 to 15 then finish as route 2.
 					K.u.SmerZP /= GeoCalc.Ro;
-					if (K.alfa > 3.141592653589793)
+					if (K.alfa > GeoCalc.PI)
 					{
-						K.s0 = 2.0 * (K.R * Math.Sin(3.141592653589793 - K.alfa / 2.0));
+						K.s0 = 2.0 * (K.R * Math.Sin(GeoCalc.PI - K.alfa / 2.0));
 						if (K.u.Kde == 1)
 						{
 							K.u.SmerZP += K.alfa / 2.0;
 						}
 						else
 						{
-							K.u.SmerZP += 6.283185307179586 - K.alfa / 2.0;
+							K.u.SmerZP += 2.0 * GeoCalc.PI - K.alfa / 2.0;
 						}
 						K.Pretoc = true;
 					}
-					else if (K.alfa == 3.141592653589793)
+					else if (K.alfa == GeoCalc.PI)
 					{
 						K.s0 = 2.0 * K.R;
-						K.u.SmerZP += 1.5707963267948966;
+						K.u.SmerZP += GeoCalc.PI / 2.0;
 					}
 					else
 					{
@@ -423,17 +420,17 @@ namespace GarlaLor
 					K.u.SmerZP = GeoCalc.Uhel(K.u.SmerZP, 1.0);
 					K.u.kp.Y = K.u.zp.Y + K.s0 * Math.Sin(K.u.SmerZP);
 					K.u.kp.X = K.u.zp.X + K.s0 * Math.Cos(K.u.SmerZP);
-					num7 = 2;
+					route = 2;
 				}
 			}
-			switch (num7)
+			switch (route)
 			{
 			case 1:
 			{
 				GeoCalc.JiznikZ(K.u.zp, K.u.kp, ref vypocet);
 				K.s0 = vypocet.DelPrim;
 				K.alfa = GeoCalc.Uhel(K.o / K.R, 1.0);
-				if (K.alfa == 3.141592653589793)
+				if (K.alfa == GeoCalc.PI)
 				{
 					K.h = K.R;
 					K.t = K.R;
@@ -451,10 +448,10 @@ namespace GarlaLor
 						K.t = Math.Abs(K.t);
 					}
 					K.tp = K.R * Math.Tan(K.alfa / 4.0);
-					K.tau = 3.141592653589793 - K.alfa;
+					K.tau = GeoCalc.PI - K.alfa;
 					if (K.tau < 0.0)
 					{
-						K.tau = 6.283185307179586 + K.tau;
+						K.tau = 2.0 * GeoCalc.PI + K.tau;
 					}
 					K.z = K.R * (1.0 / Math.Cos(K.alfa / 2.0) - 1.0);
 					if (K.z < 0.0)
@@ -463,29 +460,29 @@ namespace GarlaLor
 					}
 					K.o = K.R * K.alfa;
 				}
-				if (num > 0.0 && Math.Abs(num - K.alfa) > Math.Abs(K.u.udif))
+				if (alfaGiven > 0.0 && Math.Abs(alfaGiven - K.alfa) > Math.Abs(K.u.udif))
 				{
 					chybaRozdil.c = 2001;
 					chybaRozdil.p_O = Math.Abs(K.u.udif);
-					chybaRozdil.s_O = Math.Abs(num - K.alfa);
+					chybaRozdil.s_O = Math.Abs(alfaGiven - K.alfa);
 					chybaRozdil.typ = 2;
 					_ME += zel.error_string(chybaRozdil);
 				}
-				if (num5 > 0.0 && Math.Abs(num5 - K.tau) > Math.Abs(K.u.udif))
+				if (tauGiven > 0.0 && Math.Abs(tauGiven - K.tau) > Math.Abs(K.u.udif))
 				{
 					chybaRozdil.c = 2002;
 					chybaRozdil.p_O = Math.Abs(K.u.udif);
-					chybaRozdil.s_O = Math.Abs(num5 - K.tau);
+					chybaRozdil.s_O = Math.Abs(tauGiven - K.tau);
 					chybaRozdil.typ = 2;
 					_ME += zel.error_string(chybaRozdil);
 				}
-				if (num3 > 0.0 && Math.Abs(num3 - K.o) > Math.Abs(K.u.dif))
+				if (oGiven > 0.0 && Math.Abs(oGiven - K.o) > Math.Abs(K.u.dif))
 				{
 					// o is reset to the supplied value once the difference is reported.
 					chybaRozdil.c = 2003;
 					chybaRozdil.p_O = Math.Abs(K.u.dif);
-					chybaRozdil.s_O = Math.Abs(num3 - K.o);
-					K.o = num3;
+					chybaRozdil.s_O = Math.Abs(oGiven - K.o);
+					K.o = oGiven;
 					chybaRozdil.typ = 1;
 					_ME += zel.error_string(chybaRozdil);
 				}
@@ -498,14 +495,14 @@ namespace GarlaLor
 				// Half the chord over R is the sine of alfa/2. It is clamped at 1 so that Asin
 				// never receives a value above 1 through rounding, and exactly 1 is treated as a
 				// half circle.
-				double num11 = K.s0 / 2.0 / K.R;
-				if (num11 > 1.0)
+				double sinHalfAlfa = K.s0 / 2.0 / K.R;
+				if (sinHalfAlfa > 1.0)
 				{
-					num11 = 1.0;
+					sinHalfAlfa = 1.0;
 				}
-				if (num11 == 1.0)
+				if (sinHalfAlfa == 1.0)
 				{
-					K.alfa = 3.141592653589793;
+					K.alfa = GeoCalc.PI;
 					K.h = K.R;
 					K.t = K.R;
 					K.tp = K.R;
@@ -515,12 +512,12 @@ namespace GarlaLor
 				}
 				else
 				{
-					K.alfa = 2.0 * Math.Asin(num11);
+					K.alfa = 2.0 * Math.Asin(sinHalfAlfa);
 					// Asin only yields angles up to pi, so a curve past a semicircle takes the
 					// reflex angle 2*pi - alfa.
 					if (K.Pretoc)
 					{
-						K.alfa = 6.283185307179586 - K.alfa;
+						K.alfa = 2.0 * GeoCalc.PI - K.alfa;
 					}
 					K.h = K.R * (1.0 - Math.Cos(K.alfa / 2.0));
 					K.t = K.R * Math.Tan(K.alfa / 2.0);
@@ -529,10 +526,10 @@ namespace GarlaLor
 						K.t = Math.Abs(K.t);
 					}
 					K.tp = K.R * Math.Tan(K.alfa / 4.0);
-					K.tau = 3.141592653589793 - K.alfa;
+					K.tau = GeoCalc.PI - K.alfa;
 					if (K.tau < 0.0)
 					{
-						K.tau = 6.283185307179586 + K.tau;
+						K.tau = 2.0 * GeoCalc.PI + K.tau;
 					}
 					K.z = K.R * (1.0 / Math.Cos(K.alfa / 2.0) - 1.0);
 					if (K.z < 0.0)
@@ -541,27 +538,27 @@ namespace GarlaLor
 					}
 					K.o = K.R * K.alfa;
 				}
-				if (num > 0.0 && Math.Abs(num - K.alfa) > Math.Abs(K.u.udif))
+				if (alfaGiven > 0.0 && Math.Abs(alfaGiven - K.alfa) > Math.Abs(K.u.udif))
 				{
 					chybaRozdil.c = 2001;
 					chybaRozdil.p_O = Math.Abs(K.u.udif);
-					chybaRozdil.s_O = Math.Abs(num - K.alfa);
+					chybaRozdil.s_O = Math.Abs(alfaGiven - K.alfa);
 					chybaRozdil.typ = 2;
 					_ME += zel.error_string(chybaRozdil);
 				}
-				if (num5 > 0.0 && Math.Abs(num5 - K.tau) > Math.Abs(K.u.udif))
+				if (tauGiven > 0.0 && Math.Abs(tauGiven - K.tau) > Math.Abs(K.u.udif))
 				{
 					chybaRozdil.c = 2002;
 					chybaRozdil.p_O = Math.Abs(K.u.udif);
-					chybaRozdil.s_O = Math.Abs(num5 - K.tau);
+					chybaRozdil.s_O = Math.Abs(tauGiven - K.tau);
 					chybaRozdil.typ = 2;
 					_ME += zel.error_string(chybaRozdil);
 				}
-				if (num3 > 0.0 && Math.Abs(num3 - K.o) > Math.Abs(K.u.dif))
+				if (oGiven > 0.0 && Math.Abs(oGiven - K.o) > Math.Abs(K.u.dif))
 				{
 					chybaRozdil.c = 2003;
 					chybaRozdil.p_O = Math.Abs(K.u.dif);
-					chybaRozdil.s_O = Math.Abs(num3 - K.o);
+					chybaRozdil.s_O = Math.Abs(oGiven - K.o);
 					chybaRozdil.typ = 1;
 					_ME += zel.error_string(chybaRozdil);
 				}
@@ -572,7 +569,7 @@ namespace GarlaLor
 				GeoCalc.JiznikZ(K.u.zp, K.u.kp, ref vypocet);
 				K.s0 = vypocet.DelBod;
 				K.alfa /= GeoCalc.Ro;
-				if (K.alfa == 3.141592653589793)
+				if (K.alfa == GeoCalc.PI)
 				{
 					K.R = K.s0 / 2.0;
 					K.h = K.R;
@@ -592,10 +589,10 @@ namespace GarlaLor
 						K.t = Math.Abs(K.t);
 					}
 					K.tp = K.R * Math.Tan(K.alfa / 4.0);
-					K.tau = 3.141592653589793 - K.alfa;
+					K.tau = GeoCalc.PI - K.alfa;
 					if (K.tau < 0.0)
 					{
-						K.tau = 6.283185307179586 + K.tau;
+						K.tau = 2.0 * GeoCalc.PI + K.tau;
 					}
 					K.z = K.R * (1.0 / Math.Cos(K.alfa / 2.0) - 1.0);
 					if (K.z < 0.0)
@@ -604,19 +601,19 @@ namespace GarlaLor
 					}
 					K.o = K.R * K.alfa;
 				}
-				if (num5 > 0.0 && Math.Abs(num5 - K.tau) > Math.Abs(K.u.udif))
+				if (tauGiven > 0.0 && Math.Abs(tauGiven - K.tau) > Math.Abs(K.u.udif))
 				{
 					chybaRozdil.c = 2004;
 					chybaRozdil.p_O = Math.Abs(K.u.udif);
-					chybaRozdil.s_O = Math.Abs(num5 - K.tau);
+					chybaRozdil.s_O = Math.Abs(tauGiven - K.tau);
 					chybaRozdil.typ = 2;
 					_ME += zel.error_string(chybaRozdil);
 				}
-				if (num3 > 0.0 && Math.Abs(num3 - K.o) > Math.Abs(K.u.dif))
+				if (oGiven > 0.0 && Math.Abs(oGiven - K.o) > Math.Abs(K.u.dif))
 				{
 					chybaRozdil.c = 2005;
 					chybaRozdil.p_O = Math.Abs(K.u.dif);
-					chybaRozdil.s_O = Math.Abs(num3 - K.o);
+					chybaRozdil.s_O = Math.Abs(oGiven - K.o);
 					chybaRozdil.typ = 1;
 					_ME += zel.error_string(chybaRozdil);
 				}
@@ -627,19 +624,19 @@ namespace GarlaLor
 				GeoCalc.JiznikZ(K.u.zp, K.u.kp, ref vypocet);
 				K.s0 = vypocet.DelBod;
 				K.tau /= GeoCalc.Ro;
-				if (K.tau > 3.141592653589793)
+				if (K.tau > GeoCalc.PI)
 				{
 					K.alfa = 9.42477796076938 - K.tau;
 				}
-				else if (K.tau < 3.141592653589793)
+				else if (K.tau < GeoCalc.PI)
 				{
-					K.alfa = 2.0 * (1.5707963267948966 - K.tau / 2.0);
+					K.alfa = 2.0 * (GeoCalc.PI / 2.0 - K.tau / 2.0);
 				}
-				else if (K.tau == 3.141592653589793)
+				else if (K.tau == GeoCalc.PI)
 				{
-					K.alfa = 3.141592653589793;
+					K.alfa = GeoCalc.PI;
 				}
-				if (K.alfa == 3.141592653589793)
+				if (K.alfa == GeoCalc.PI)
 				{
 					K.Pretoc = true;
 					K.R = K.s0 / 2.0;
@@ -652,7 +649,7 @@ namespace GarlaLor
 				}
 				else
 				{
-					if (K.alfa > 3.141592653589793)
+					if (K.alfa > GeoCalc.PI)
 					{
 						K.Pretoc = true;
 					}
@@ -668,10 +665,10 @@ namespace GarlaLor
 						K.t = Math.Abs(K.t);
 					}
 					K.tp = K.R * Math.Tan(K.alfa / 4.0);
-					K.tau = 3.141592653589793 - K.alfa;
+					K.tau = GeoCalc.PI - K.alfa;
 					if (K.tau < 0.0)
 					{
-						K.tau = 6.283185307179586 + K.tau;
+						K.tau = 2.0 * GeoCalc.PI + K.tau;
 					}
 					K.z = K.R * (1.0 / Math.Cos(K.alfa / 2.0) - 1.0);
 					if (K.z < 0.0)
@@ -680,11 +677,11 @@ namespace GarlaLor
 					}
 					K.o = K.R * K.alfa;
 				}
-				if (num3 > 0.0 && Math.Abs(num3 - K.o) > Math.Abs(K.u.dif))
+				if (oGiven > 0.0 && Math.Abs(oGiven - K.o) > Math.Abs(K.u.dif))
 				{
 					chybaRozdil.c = 2006;
 					chybaRozdil.p_O = Math.Abs(K.u.dif);
-					chybaRozdil.s_O = Math.Abs(num3 - K.o);
+					chybaRozdil.s_O = Math.Abs(oGiven - K.o);
 					chybaRozdil.typ = 1;
 					_ME += zel.error_string(chybaRozdil);
 				}
@@ -694,23 +691,23 @@ namespace GarlaLor
 			{
 				GeoCalc.JiznikZ(K.u.zp, K.u.kp, ref vypocet);
 				K.s0 = vypocet.DelBod;
-				// num9 is the arc length of a half circle on this chord. A shorter supplied arc
+				// halfCircleArc is the arc length of a half circle on this chord. A shorter supplied arc
 				// means alfa is below pi and a longer one means alfa is above pi; this choice is
 				// passed to Vypocti_alfa.
-				double num9 = K.s0 / 2.0 * 3.141592653589793;
-				if (num9 == K.o)
+				double halfCircleArc = K.s0 / 2.0 * GeoCalc.PI;
+				if (halfCircleArc == K.o)
 				{
-					K.alfa = 3.141592653589793;
+					K.alfa = GeoCalc.PI;
 				}
-				else if (num9 > K.o)
+				else if (halfCircleArc > K.o)
 				{
 					K.alfa = Rail_NO_Pom.Vypocti_alfa(K.s0, K.o, 0);
 				}
-				else if (num9 < K.o)
+				else if (halfCircleArc < K.o)
 				{
 					K.alfa = Rail_NO_Pom.Vypocti_alfa(K.s0, K.o, 1);
 				}
-				if (K.alfa == 3.141592653589793)
+				if (K.alfa == GeoCalc.PI)
 				{
 					K.R = K.s0 / 2.0;
 					K.h = K.R;
@@ -721,7 +718,7 @@ namespace GarlaLor
 					K.o = K.R * K.alfa;
 					break;
 				}
-				if (K.alfa > 3.141592653589793)
+				if (K.alfa > GeoCalc.PI)
 				{
 					K.Pretoc = true;
 				}
@@ -737,10 +734,10 @@ namespace GarlaLor
 					K.t = Math.Abs(K.t);
 				}
 				K.tp = K.R * Math.Tan(K.alfa / 4.0);
-				K.tau = 3.141592653589793 - K.alfa;
+				K.tau = GeoCalc.PI - K.alfa;
 				if (K.tau < 0.0)
 				{
-					K.tau = 6.283185307179586 + K.tau;
+					K.tau = 2.0 * GeoCalc.PI + K.tau;
 				}
 				K.z = K.R * (1.0 / Math.Cos(K.alfa / 2.0) - 1.0);
 				if (K.z < 0.0)
@@ -760,37 +757,37 @@ namespace GarlaLor
 			// caller's angular units; the early return for case 0 skips this, leaving udif
 			// converted.
 			K.u.udif *= GeoCalc.Ro;
-			vypocet = vypocet2;
+			vypocet = emptyVypocet;
 			vypocet.StanBod = K.s0 / 2.0;
 			vypocet.KolBod = 0.0;
 			GeoCalc.OrtogonalZ(K.u.zp, K.u.kp, ref vypocet, ref K.v0);
-			vypocet = vypocet2;
+			vypocet = emptyVypocet;
 			vypocet.StanBod = K.s0 / 2.0;
 			// Squared distance from chord midpoint to centre. When it is zero or less, the chord
 			// is a diameter and the centre is the midpoint; no apex exists, so vb is zeroed, and
 			// later code treats a zeroed vb as meaning there is no apex.
-			double num12 = Math.Pow(K.R, 2.0) - Math.Pow(K.s0 / 2.0, 2.0);
-			if (num12 <= 0.0)
+			double centreOffsetSquared = Math.Pow(K.R, 2.0) - Math.Pow(K.s0 / 2.0, 2.0);
+			if (centreOffsetSquared <= 0.0)
 			{
 				vypocet.KolBod = 0.0;
 				GeoCalc.OrtogonalZ(K.u.zp, K.u.kp, ref vypocet, ref K.so);
 				K.u.vb.Y = 0.0;
 				K.u.vb.X = 0.0;
 			}
-			else if (num6 == 0)
+			else if (extraPoint == 0)
 			{
 				// The centre is offset from the midpoint toward side Kde; the sign flips past a
 				// semicircle because the centre then lies on the same side as the arc. The apex is
 				// then set off perpendicular at the start point by t.
-				vypocet.KolBod = Math.Sqrt(num12) * (double)K.u.Kde;
+				vypocet.KolBod = Math.Sqrt(centreOffsetSquared) * K.u.Kde;
 				if (K.Pretoc)
 				{
 					vypocet.KolBod *= -1.0;
 				}
 				GeoCalc.OrtogonalZ(K.u.zp, K.u.kp, ref vypocet, ref K.so);
-				vypocet = vypocet2;
+				vypocet = emptyVypocet;
 				vypocet.StanBod = 0.0;
-				vypocet.KolBod = K.t * (double)K.u.Kde * -1.0;
+				vypocet.KolBod = K.t * K.u.Kde * -1.0;
 				if (K.Pretoc)
 				{
 					vypocet.KolBod *= -1.0;
@@ -799,50 +796,50 @@ namespace GarlaLor
 			}
 			else
 			{
-				vypocet = vypocet2;
+				vypocet = emptyVypocet;
 				GeoCalc.JiznikZ(K.u.zp, K.so, ref vypocet);
-				num2 = vypocet.SmerBod;
-				vypocet = vypocet2;
+				direction1 = vypocet.SmerBod;
+				vypocet = emptyVypocet;
 				GeoCalc.JiznikZ(K.u.kp, K.so, ref vypocet);
-				double num13 = vypocet.SmerBod;
+				double direction2 = vypocet.SmerBod;
 				// Tangents are perpendicular to the radii, so the apex is where the two tangent
 				// lines meet; the side Kde is then recovered from where the centre lies relative
 				// to the chord.
-				num2 += 1.5707963267948966;
-				num13 += 1.5707963267948966;
-				if (num2 >= 6.283185307179586)
+				direction1 += GeoCalc.PI / 2.0;
+				direction2 += GeoCalc.PI / 2.0;
+				if (direction1 >= 2.0 * GeoCalc.PI)
 				{
-					num2 -= 6.283185307179586;
+					direction1 -= 2.0 * GeoCalc.PI;
 				}
-				if (num13 >= 6.283185307179586)
+				if (direction2 >= 2.0 * GeoCalc.PI)
 				{
-					num13 -= 6.283185307179586;
+					direction2 -= 2.0 * GeoCalc.PI;
 				}
-				GeoCalc.PrusecikSmerZ(K.u.zp, num2, K.u.kp, num13, ref K.u.vb, 1.0);
-				vypocet = vypocet2;
-				GeoCalc.BodDoPrimkyZ(K.u.zp, K.u.kp, K.so, ref vypocet, ref point3);
-				double kdePoz3 = vypocet.KdePoz;
-				if ((kdePoz3 == 1.0 || kdePoz3 == 10.0) && !K.Pretoc)
+				GeoCalc.PrusecikSmerZ(K.u.zp, direction1, K.u.kp, direction2, ref K.u.vb, 1.0);
+				vypocet = emptyVypocet;
+				GeoCalc.BodDoPrimkyZ(K.u.zp, K.u.kp, K.so, ref vypocet, ref foot1);
+				double kdePozSo = vypocet.KdePoz;
+				if ((kdePozSo == 1.0 || kdePozSo == 10.0) && !K.Pretoc)
 				{
 					K.u.Kde = 1;
 				}
-				else if ((kdePoz3 == 1.0 || kdePoz3 == 10.0) && K.Pretoc)
+				else if ((kdePozSo == 1.0 || kdePozSo == 10.0) && K.Pretoc)
 				{
 					K.u.Kde = -1;
 				}
-				else if (kdePoz3 == -1.0 && !K.Pretoc)
+				else if (kdePozSo == -1.0 && !K.Pretoc)
 				{
 					K.u.Kde = -1;
 				}
-				else if (kdePoz3 == -1.0 && K.Pretoc)
+				else if (kdePozSo == -1.0 && K.Pretoc)
 				{
 					K.u.Kde = 1;
 				}
 			}
-			vypocet = vypocet2;
+			vypocet = emptyVypocet;
 			// The arc midpoint v lies R from the centre through the chord midpoint, or the
 			// opposite way past a semicircle. A half circle sets v below, from m1 and m2.
-			if (K.alfa != 3.141592653589793)
+			if (K.alfa != GeoCalc.PI)
 			{
 				vypocet.KolBod = 0.0;
 				if (K.Pretoc)
@@ -856,27 +853,27 @@ namespace GarlaLor
 					GeoCalc.OrtogonalZ(K.so, K.v0, ref vypocet, ref K.v);
 				}
 			}
-			vypocet = vypocet2;
-			point3 = point;
+			vypocet = emptyVypocet;
+			foot1 = emptyPoint;
 			// An auxiliary point 100 units off the line v-so gives the tangent at v, whose
 			// crossings with the two end tangents give m1 and m2.
 			vypocet.KolBod = 100.0;
 			vypocet.StanBod = 0.0;
-			GeoCalc.OrtogonalZ(K.v, K.so, ref vypocet, ref point3);
+			GeoCalc.OrtogonalZ(K.v, K.so, ref vypocet, ref foot1);
 			if (K.u.vb.Y != 0.0 || K.u.vb.X != 0.0)
 			{
-				GeoCalc.PrusecikZ(K.v, point3, K.u.zp, K.u.vb, ref K.m1);
-				GeoCalc.PrusecikZ(K.v, point3, K.u.kp, K.u.vb, ref K.m2);
+				GeoCalc.PrusecikZ(K.v, foot1, K.u.zp, K.u.vb, ref K.m1);
+				GeoCalc.PrusecikZ(K.v, foot1, K.u.kp, K.u.vb, ref K.m2);
 			}
 			else
 			{
-				vypocet = vypocet2;
-				vypocet.KolBod = K.R * (double)K.u.Kde * -1.0;
+				vypocet = emptyVypocet;
+				vypocet.KolBod = K.R * K.u.Kde * -1.0;
 				vypocet.StanBod = 0.0;
 				GeoCalc.OrtogonalZ(K.u.zp, K.u.kp, ref vypocet, ref K.m1);
-				vypocet.KolBod = K.R * (double)K.u.Kde;
+				vypocet.KolBod = K.R * K.u.Kde;
 				GeoCalc.OrtogonalZ(K.u.kp, K.u.zp, ref vypocet, ref K.m2);
-				vypocet = vypocet2;
+				vypocet = emptyVypocet;
 				vypocet.KolBod = 0.0;
 				vypocet.StanBod = K.R;
 				GeoCalc.OrtogonalZ(K.m1, K.m2, ref vypocet, ref K.v);
@@ -885,37 +882,37 @@ namespace GarlaLor
 			// divide by Ro again.
 			K.alfa *= GeoCalc.Ro;
 			K.tau *= GeoCalc.Ro;
-			vypocet = vypocet2;
-			if (K.alfa / GeoCalc.Ro > 3.141592653589793)
+			vypocet = emptyVypocet;
+			if (K.alfa / GeoCalc.Ro > GeoCalc.PI)
 			{
 				GeoCalc.JiznikZ(K.u.vb, K.u.zp, ref vypocet);
 			}
-			else if (K.alfa / GeoCalc.Ro < 3.141592653589793)
+			else if (K.alfa / GeoCalc.Ro < GeoCalc.PI)
 			{
 				GeoCalc.JiznikZ(K.u.zp, K.u.vb, ref vypocet);
 			}
-			else if (K.alfa / GeoCalc.Ro == 3.141592653589793)
+			else if (K.alfa / GeoCalc.Ro == GeoCalc.PI)
 			{
 				GeoCalc.JiznikZ(K.u.zp, K.m1, ref vypocet);
 			}
 			K.u.SmerZP = GeoCalc.Uhel(vypocet.SmerBod * GeoCalc.Ro, GeoCalc.Ro);
-			vypocet = vypocet2;
-			if (K.alfa / GeoCalc.Ro > 3.141592653589793)
+			vypocet = emptyVypocet;
+			if (K.alfa / GeoCalc.Ro > GeoCalc.PI)
 			{
 				GeoCalc.JiznikZ(K.u.kp, K.u.vb, ref vypocet);
 			}
-			else if (K.alfa / GeoCalc.Ro < 3.141592653589793)
+			else if (K.alfa / GeoCalc.Ro < GeoCalc.PI)
 			{
 				GeoCalc.JiznikZ(K.u.vb, K.u.kp, ref vypocet);
 			}
-			else if (K.alfa / GeoCalc.Ro == 3.141592653589793)
+			else if (K.alfa / GeoCalc.Ro == GeoCalc.PI)
 			{
 				GeoCalc.JiznikZ(K.m2, K.u.kp, ref vypocet);
 			}
 			K.u.SmerKP = GeoCalc.Uhel(vypocet.SmerBod * GeoCalc.Ro, GeoCalc.Ro);
 			// The end chainage runs o along the direction SmerStan; both chainages are rounded to
 			// 8 decimals.
-			K.u.StanKP = Math.Round(K.u.StanZP + K.o * (double)K.u.SmerStan, 8);
+			K.u.StanKP = Math.Round(K.u.StanZP + K.o * K.u.SmerStan, 8);
 			K.u.StanZP = Math.Round(K.u.StanZP, 8);
 			K.u.par1 = K.o;
 			K.u.par2 = K.R;
