@@ -8,7 +8,7 @@ set -e
 cd "$(dirname "$0")"
 ROOT=$PWD
 READINGS=$(realpath "${1:-readings.txt}")
-EXE=$ROOT/001_Athletics/bin/Debug/net48/Athletics.exe
+EXE=$ROOT/Athletics/bin/Debug/net48/Athletics.exe
 STATION=$ROOT/stubs/TotalStation/bin/Debug/net48/TotalStation.exe
 SHIM=$ROOT/stubs/serial/ptyshim.so
 [ -f "$EXE" ] && [ -f "$STATION" ] || dotnet build Athletics.sln -nologo -v q
