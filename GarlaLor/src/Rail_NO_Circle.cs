@@ -318,7 +318,7 @@ namespace GarlaLor
 					// the 3*pi form covers curves past a semicircle.
 					if (K.tau > GeoCalc.PI)
 					{
-						K.alfa = GeoCalc.Uhel(9.42477796076938 - K.tau, 1.0);
+						K.alfa = GeoCalc.Uhel(3.0 * GeoCalc.PI - K.tau, 1.0);
 					}
 					else if (K.tau == GeoCalc.PI)
 					{
@@ -346,7 +346,7 @@ namespace GarlaLor
 					K.tau /= GeoCalc.Ro;
 					if (K.tau > GeoCalc.PI)
 					{
-						K.alfa = GeoCalc.Uhel(9.42477796076938 - K.tau, 1.0);
+						K.alfa = GeoCalc.Uhel(3.0 * GeoCalc.PI - K.tau, 1.0);
 					}
 					else if (K.tau == GeoCalc.PI)
 					{
@@ -626,7 +626,7 @@ namespace GarlaLor
 				K.tau /= GeoCalc.Ro;
 				if (K.tau > GeoCalc.PI)
 				{
-					K.alfa = 9.42477796076938 - K.tau;
+					K.alfa = 3.0 * GeoCalc.PI - K.tau;
 				}
 				else if (K.tau < GeoCalc.PI)
 				{
